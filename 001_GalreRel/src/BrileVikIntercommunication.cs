@@ -1,0 +1,60 @@
+namespace GalreRel {
+    using System;
+    using System.Net;
+    using System.IO;
+    using System.Text;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+
+    /// <summary>
+    /// Helpers that send a request asking for JSON and read the reply as UTF-8.
+    /// </summary>
+    public static class BrileVikIntercommunication {
+        /// <summary>
+        /// GetResponse throws WebException on an error status, so no body is parsed then; the
+        /// request can be sent only once.
+        /// </summary>
+        public static T GetObject<T>(this HttpWebRequest WebRequest) {
+            Encoding encoding = Encoding.UTF8;
+            string JSONdata = String.Empty;
+
+            WebRequest.Accept = "application/json";
+            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+                // Always decodes as UTF-8 whatever charset the response declares.
+                using (StreamReader sr = new StreamReader(response.GetResponseStream(), encoding)) {
+                    JSONdata = sr.ReadToEnd();
+                }
+            }
+
+            return (T)JsonConvert.DeserializeObject<T>(JSONdata);
+        }
+
+        public static JObject GetJObject(HttpWebRequest WebRequest) {
+            Encoding encoding = Encoding.UTF8;
+            string JSONdata = String.Empty;
+
+            WebRequest.Accept = "application/json";
+            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+                using (StreamReader sr = new StreamReader(response.GetResponseStream(), encoding)) {
+                    JSONdata = sr.ReadToEnd();
+                }
+            }
+            
+            // Throws if the reply body is not a JSON object, including when it is an array or
+            // empty.
+            return JObject.Parse(JSONdata);
+        }
+
+        /// <summary>
+        /// Sends the request and discards the body; disposing the response frees the connection.
+        /// </summary>
+        public static void ExecuteRequest(HttpWebRequest WebRequest) {
+            Encoding encoding = Encoding.UTF8;
+            string JSONdata = String.Empty;
+
+            WebRequest.Accept = "application/json";
+            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+            }
+        }
+    }
+}

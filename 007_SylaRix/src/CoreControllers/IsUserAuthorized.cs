@@ -1,0 +1,35 @@
+using System.Web.Http;
+using System.Web.Http.Controllers;
+using EVDARIA.ServerCore;
+
+namespace SylaRix.CoreControllers
+{
+    public class IsUserAuthorized : AuthorizeAttribute
+    {
+        public IsUserAuthorized() { }
+
+        protected override bool IsAuthorized(HttpActionContext actionContext)
+        {
+            bool result = false;
+            if (EVDARIAServerDataConfig.IsValidUser(actionContext.RequestContext.Principal.Identity.Name))
+            {
+                result = true;
+            }
+            return result;
+        }
+    }
+    public class IsCoreAuthorized : AuthorizeAttribute
+    {
+        public IsCoreAuthorized() { }
+
+        protected override bool IsAuthorized(HttpActionContext actionContext)
+        {
+            bool result = false;
+            if (EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.ServiceCore))
+            {
+                result = true;
+            }
+            return result;
+        }
+    }
+}

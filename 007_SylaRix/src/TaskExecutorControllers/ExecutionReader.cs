@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+
+using System.Threading;
+using System.Diagnostics;
+using GalreRel;
+using EVDARIA.Business;
+using System.Linq;
+using System.Globalization;
+
+namespace SylaRix.TaskExecutorControllers
+{
+    /// <summary>
+    /// 讀取需執行之任務
+    /// </summary>
+    public class ExecutionReader
+    {
+        private DateTime _CurrentTime;
+
+        public ExecutionReader(DateTime currentTime)
+        {
+            try
+            {
+                this._CurrentTime = currentTime;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// 啟動讀取執行任務 內部流程啟用背景執行緒
+        /// </summary>
+        public void Start()
+        {
+            try
+            {
+                // As a background thread it keeps the service from being held open at shutdown.
+                Thread th = new Thread(new ThreadStart(this.Execute));
+                th.IsBackground = 1 == 1;
+                th.Start();
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+        /// <summary>
+        /// 讀取需執行之任務
+        /// </summary>
+        public void Execute()
+        {
+            try
+            {
+               // 讀取需執行之任務
+                List<BrileVikTask> execTaskList = new List<BrileVikTask>();
+                // All due jobs are collected before any thread starts, so a failure while scanning
+                // starts none of them.
+                foreach (BrileVikTask rDevTask in EVDARIATaskExecutorService.Tasks)
+                {
+                    switch (rDevTask.ExecutionPeriod)
+                    {
+                        case ExecutionPeriodEnum.EveryHour:
+                            var aTimeDetail = rDevTask.ExecuteTimeDetail.Split(':');
+                            // Minutes are matched as unpadded strings, so the listed values must
+                            // be unpadded too: minute 5 matches "5" but not "05". Every field of
+                            // the split detail is checked, so a list like "0:15:30:45" fires at
+                            // minutes 0, 15, 30 and 45.
+                            if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()) == true)
+                            execTaskList.Add(rDevTask);
+                            break;
+                        case ExecutionPeriodEnum.EveryDay:
+                            var aEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[0];
+                            var bEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[1];
+                            // Hour and minute are compared as two-digit strings, so the detail
+                            // must be zero-padded: "08:05" matches 8:05, while "8:5" never does. A
+                            // detail without a colon throws at the index and ends the whole scan.
+                            if(_CurrentTime.ToString("HH") == aEverydayRunTime)
+                            {
+                                if(_CurrentTime.ToString("mm") == bEverydayRunTime)
+                                {
+                                    // 加入可執行的任務(每天定時)
+                                    execTaskList.Add(rDevTask);
+                                }
+                            }
+
+                            break;
+                        case ExecutionPeriodEnum.TimeSpacing:
+                            // The detail must match the exact format, e.g. "2024/03/01 14:30:00".
+                            // A parse failure throws out of the loop, so no job at all starts this
+                            // run.
+                            DateTime aExecTime = DateTime.ParseExact(rDevTask.ExecuteTimeDetail, "yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                            // 是否達設定時間
+                            if (_CurrentTime.Day == aExecTime.Day)
+                            {
+                                if (_CurrentTime.Month == aExecTime.Month)
+                                {
+                                    if (_CurrentTime.Year == aExecTime.Year)
+                                    {
+                                        if (_CurrentTime.Hour == aExecTime.Hour)
+                                        {
+                                            if (_CurrentTime.Minute == aExecTime.Minute)
+                                            {
+                                                // 加入可執行的任務(時間間距)
+                                                execTaskList.Add(rDevTask);
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                            break;
+                    }
+                }
+                
+                // 執行讀出之任務
+                foreach (BrileVikTask rDevTask in execTaskList)
+                {
+                    RoutineTask routineTask = new RoutineTask();
+                    routineTask.TaskName = rDevTask.TaskName;
+                    routineTask.TaskConfigGroup = rDevTask.ConfigGroup;
+                    routineTask.Config = rDevTask.TaskConfig;
+                    
+                    // 設定回填log委派
+                    routineTask.SendLogTask = LogTask;
+
+                    // 設定資料字典
+                    routineTask.DataValuesContainer = EVDARIATaskExecutorService.DataValuesContainer;
+
+                    // Each job gets its own background thread, so a slow job never delays the
+                    // others, but a stop of the service ends running jobs without waiting.
+                    Thread th = new Thread(new ThreadStart(routineTask.ExecuteTask));
+                    th.IsBackground = 1 == 1;
+                    th.Start();
+                }
+            }
+            catch (Exception ex)
+            {
+                // Failures are logged and swallowed, so one bad run does not stop later runs.
+                string message = string.Format("EVDARIATaskExecutorService Execute is Exception{0} StackTrace{1}", ex.Message, ex.StackTrace);
+                EVDARIA.Business.LogOperationsBFC.WindowsLog(message, EventLogEntryType.Error, "EVDARIA_TaskExecutor");
+            }
+        }
+        /// <summary>
+        /// 記錄任務執行訊息
+        /// </summary>
+        public void LogTask(string Message)
+        {
+            EVDARIA.Business.LogOperationsBFC.WindowsLog(Message, EventLogEntryType.Information, "data/EVDARIA_TaskExecutor");
+        }
+    }
+}

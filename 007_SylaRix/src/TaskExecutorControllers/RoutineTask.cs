@@ -1,0 +1,252 @@
+namespace SylaRix.TaskExecutorControllers
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Security.Principal;
+    using Newtonsoft.Json.Linq;
+    using GalreRel;
+    using EVDARIA.Business;
+    using EVDARIA.Core;
+    using EVDARIA.ServerCore;
+    using System.Data.SqlClient;
+    using System.Data;
+    using AssemblyLoading;
+
+    /// <summary>
+    /// Runs one routine described by the JSON in Config and saves its execution log and log details
+    /// to the database of the environment named "mrl".
+    /// </summary>
+    public class RoutineTask
+    {
+        private SendLogTaskDelegate sendLogTask;
+        private string taskName;
+        private string taskConfigGroup;
+        private string config;
+        private GeneralDataValueContainer dataValuesContainer;
+        public RoutineTask() { }
+        public SendLogTaskDelegate SendLogTask
+        {
+            get { return sendLogTask; }
+            set { sendLogTask = value; }
+        }
+
+        public string TaskName
+        {
+            get { return taskName; }
+            set { taskName = value; }
+        }
+
+        public string TaskConfigGroup
+        {
+            get { return taskConfigGroup; }
+            set { taskConfigGroup = value; }
+        }
+
+        public string Config
+        {
+            get { return config; }
+            set { config = value; }
+        }
+
+        public GeneralDataValueContainer DataValuesContainer
+        {
+            get { return dataValuesContainer; }
+            set { dataValuesContainer = value; }
+        }
+
+        public void ExecuteTask()
+        {
+            try
+            {
+                // Config must hold a JSON object. A parse failure here is caught below and
+                // reported as a message.
+                EVDARIARoutine routine = BrileVikJsonParser.FromJObject<EVDARIARoutine>(JObject.Parse(config));
+                EVDARIARoutineControl evdaRiaRoutineControl = new EVDARIARoutineControl(routine.Solution, routine.Routine);
+
+                // Parameter values are resolved before SetParameters, so the routine receives the
+                // computed values, not the raw definitions.
+                foreach (EVDARIAParameter parameter in routine.Variables.RoutineVariables)
+                {
+                    parameter.ParameterValue = EVDARIAParameterTools.GetValueFromParameter(parameter);
+                }
+
+                // The handlers are registered before Invoke so that log events raised during the
+                // run reach the database.
+                evdaRiaRoutineControl.AddEventOnSaveExecuteLog(this.ManageEventOnSaveExecuteLog);
+                evdaRiaRoutineControl.AddEventOnSaveExecuteLogDetail(this.ManageEventSaveExecuteLogDetail);
+                evdaRiaRoutineControl.SetParameters(routine.Variables.RoutineVariables);
+                evdaRiaRoutineControl.SetConnections(routine.Connections.Connections);
+                evdaRiaRoutineControl.Invoke(WindowsIdentity.GetCurrent().Name);
+
+                // The log summary is sent only when every earlier step succeeded.
+                SendLogTask?.Invoke(evdaRiaRoutineControl.Routine.RoutineLog.GetLogResume());
+            }
+            catch (Exception ex)
+            {
+                // Any failure ends here. Only the message is passed on, nothing is rethrown, and
+                // with no callback set the failure is dropped.
+                SendLogTask?.Invoke(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// A failed save here is not handled in this method, so the exception goes to whoever
+        /// raised the event.
+        /// </summary>
+        private void ManageEventOnSaveExecuteLog(EVDARIARoutineExecutionLog log, string action)
+        {
+            List<SqlParameter> parms = new List<SqlParameter>();
+            string commandText = string.Empty;
+            bool next = true;
+            // Only the exact, case-sensitive actions "ADD" and "UPDATE" select a statement.
+            if (action == "ADD")
+            {
+                commandText = SqlStatements.InsertRoutineLog;
+                SqlParameter par1 = new SqlParameter("@LogId", SqlDbType.VarChar);
+                par1.Value = log.LogId;
+
+                SqlParameter par2 = new SqlParameter("@Solution", SqlDbType.VarChar, 50);
+                par2.Value = log.Routine;
+
+                SqlParameter par3 = new SqlParameter("@ExecutionUser", SqlDbType.VarChar, 100);
+                par3.Value = log.ExecutionUser;
+
+                SqlParameter par4 = new SqlParameter("@StartDate", SqlDbType.DateTime);
+                par4.Value = log.StartExecutionDate;
+
+                parms.Add(par1);
+                parms.Add(par2);
+                parms.Add(par3);
+                parms.Add(par4);
+                next = true;
+            }
+            else if (action == "UPDATE")
+            {
+                commandText = SqlStatements.UpdateRoutineLog;
+                SqlParameter par1 = new SqlParameter("@LogId", SqlDbType.VarChar);
+                par1.Value = log.LogId;
+                // NVarChar keeps any Unicode characters in the summary.
+                SqlParameter par2 = new SqlParameter("@LogResume", SqlDbType.NVarChar);
+                par2.Value = log.GetLogResume();
+
+                SqlParameter par3 = new SqlParameter("@EndDate", SqlDbType.DateTime);
+                par3.Value = log.EndExecutionDate;
+
+                parms.Add(par1);
+                parms.Add(par2);
+                parms.Add(par3);
+                next = true;
+            }
+
+            EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
+            // The log is written only when more than one environment is configured and one of them
+            // is named "mrl". Otherwise nothing is saved and no error is raised.
+            if (t.Environments.Count > 1 && next)
+            {
+
+                EVDARIAEnvironment mrlEnvironment = null;
+                foreach (EVDARIAEnvironment en in t.Environments)
+                {
+                    // The name match ignores case, so "MRL" also matches. The first match wins.
+                    if (en.Name.ToLower() == "mrl")
+                    {
+                        mrlEnvironment = en;
+                        break;
+                    }
+                }
+                if (mrlEnvironment != null)
+                {
+                    EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
+
+                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.MRL);
+                    // If the registry value is missing, the write is skipped without any error.
+                    if (dbConfigKey != null)
+                    {
+                        // The connection string is read from the "mrl" environment's
+                        // configuration, using the registry value as its key.
+                        DBConnectionConfig evdaRiaDataBaseConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, evdaRiaContext);
+
+                        SqlConnection con = new SqlConnection(evdaRiaDataBaseConnectionConfig.ConfigData.ConnectionString);
+                        SqlCommand comm = new SqlCommand(commandText, con);
+                        foreach (SqlParameter par in parms)
+                        {
+                            var par1 = comm.Parameters.Add(par);
+                        }
+
+                        con.Open();
+                        comm.ExecuteNonQuery();
+                        con.Close();
+                    }
+                }
+
+            }
+        }
+
+        private void ManageEventSaveExecuteLogDetail(EVDARIARoutineExecutionLog log, EVDARIARoutineExecutionLogDetail logDetail)
+        {
+
+            EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
+            // Details need only one configured environment, but they still require one named
+            // "mrl".
+            if (t.Environments.Count > 0)
+            {
+                EVDARIAEnvironment mrlEnvironment = null;
+                foreach (EVDARIAEnvironment en in t.Environments)
+                {
+                    if (en.Name.ToLower() == "mrl")
+                    {
+                        mrlEnvironment = en;
+                        break;
+                    }
+                }
+                if (mrlEnvironment != null)
+                {
+                    EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
+
+                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.MRL);
+                    if (dbConfigKey != null)
+                    {
+                        DBConnectionConfig evdaRiaDataBaseConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, evdaRiaContext);
+
+                        SqlConnection con = new SqlConnection(evdaRiaDataBaseConnectionConfig.ConfigData.ConnectionString);
+                        SqlCommand comm = new SqlCommand(SqlStatements.InsertRoutineLogDetail, con);
+                        SqlParameter par1 = new SqlParameter("@LogId", SqlDbType.VarChar);
+                        par1.Value = log.LogId;
+
+                        SqlParameter par2 = new SqlParameter("@Command", SqlDbType.VarChar, 100);
+                        par2.Value = logDetail.Command;
+
+                        SqlParameter par3 = new SqlParameter("@IdLogDetail", SqlDbType.VarChar);
+                        par3.Value = logDetail.IdLogDetail;
+
+                        // SqlClient cuts longer messages to the declared 2000 characters instead
+                        // of failing. The same applies to Command at 100.
+                        SqlParameter par4 = new SqlParameter("@LogMessage", SqlDbType.VarChar, 2000);
+                        par4.Value = logDetail.LogMessage;
+
+                        SqlParameter par5 = new SqlParameter("@LogEntryType", SqlDbType.VarChar, 50);
+                        // The entry type is stored as its enum name, not as its number.
+                        par5.Value = logDetail.LogEntryType.ToString();
+
+                        SqlParameter par6 = new SqlParameter("@LogDate", SqlDbType.DateTime);
+                        par6.Value = logDetail.LogEntryDate;
+                        // Parameters are attached by name, so the order they are added in does not
+                        // matter to the statement.
+                        var par17 = comm.Parameters.Add(par1);
+                        var par8 = comm.Parameters.Add(par2);
+                        var par9 = comm.Parameters.Add(par3);
+                        var par10 = comm.Parameters.Add(par4);
+                        var par11 = comm.Parameters.Add(par5);
+                        var par12 = comm.Parameters.Add(par6);
+
+                        con.Open();
+                        int result = comm.ExecuteNonQuery();
+                        con.Close();
+                    }
+                }
+            }
+
+        }
+
+    }
+}
