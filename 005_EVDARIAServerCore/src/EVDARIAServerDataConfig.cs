@@ -11,7 +11,6 @@ using EVDARIA.Core;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 using System.Globalization;
-using App.Layout;
 
 namespace EVDARIA.ServerCore
 {
@@ -233,12 +232,12 @@ namespace EVDARIA.ServerCore
             // existing installation.
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
-            DirectoryInfo solDir = Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _dirSoluciones));
-            DirectoryInfo conDir = Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _dirConexiones));
-            DirectoryInfo taskDir = Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _dirTareas));
-            DirectoryInfo userDir = Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _dirUsuarios));
-            Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _directorioDatos));
-            DirectoryInfo scriptsDir = Directory.CreateDirectory(string.Format(@"{0}\{1}", princRet.ToString(), _dirScripts));
+            DirectoryInfo solDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirSoluciones));
+            DirectoryInfo conDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirConexiones));
+            DirectoryInfo taskDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirTareas));
+            DirectoryInfo userDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirUsuarios));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _directorioDatos));
+            DirectoryInfo scriptsDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirScripts));
         }
 
         #region Correos Electrónicos
@@ -248,7 +247,7 @@ namespace EVDARIA.ServerCore
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
             string xemail = BrileVikXMLParser.ToXElement<GeneralDataValueContainer>(emailCont).ToString();
-            File.WriteAllText(string.Format(@"{0}\{1}\{2}", princRet.ToString(), _directorioDatos,_emailConfigFile), xemail, Encoding.UTF8);
+            File.WriteAllText(string.Format(@"{0}/{1}/{2}", princRet.ToString(), _directorioDatos,_emailConfigFile), xemail, Encoding.UTF8);
         }
 
         #endregion
@@ -264,7 +263,7 @@ namespace EVDARIA.ServerCore
             {
                 // Every file in the users folder is parsed as a user, whatever its extension; one
                 // file that is not valid user XML makes the whole call throw.
-                string[] userFiles = Directory.GetFiles(string.Format(@"{0}\{1}", princRet.ToString(), _dirUsuarios));
+                string[] userFiles = Directory.GetFiles(string.Format(@"{0}/{1}", princRet.ToString(), _dirUsuarios));
                 for (int i = 0; i < userFiles.Length; i++)
                 {
                     BrileVikUser nUser = BrileVikXMLParser.FromXElement<BrileVikUser>(XElement.Parse(File.ReadAllText(userFiles[i])));
@@ -279,7 +278,7 @@ namespace EVDARIA.ServerCore
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
-            if (File.Exists(string.Format(@"{0}\{1}\{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\",""))))
+            if (File.Exists(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\",""))))
             {
                 return true;
             }
@@ -292,7 +291,7 @@ namespace EVDARIA.ServerCore
         public static BrileVikUser GetServerUser(string user)
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
-            string userfile = string.Format(@"{0}\{1}\{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\", ""));
+            string userfile = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\", ""));
             if (File.Exists(userfile))
             {
                 return BrileVikXMLParser.FromXElement<BrileVikUser>(XElement.Parse(File.ReadAllText(userfile)));
@@ -308,13 +307,13 @@ namespace EVDARIA.ServerCore
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
             string xuser = BrileVikXMLParser.ToXElement<BrileVikUser>(nUser).ToString();
-            File.WriteAllText(string.Format(@"{0}\{1}\{2}.xml", princRet.ToString(),_dirUsuarios, nUser.Username.Replace(@"\", "")), xuser, Encoding.UTF8);
+            File.WriteAllText(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(),_dirUsuarios, nUser.Username.Replace(@"\", "")), xuser, Encoding.UTF8);
         }
 
         public static void DeleteServerUser(BrileVikUser nUser)
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
-            string userfiles = string.Format(@"{0}\{1}\{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", ""));
+            string userfiles = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", ""));
             if (File.Exists(userfiles))
             {
                 File.Delete(userfiles);
@@ -330,7 +329,7 @@ namespace EVDARIA.ServerCore
 
             if (princRet != null)
             {
-                string emailpath = string.Format(@"{0}\{1}\{2}", princRet.ToString(), _directorioDatos, _emailConfigFile);
+                string emailpath = string.Format(@"{0}/{1}/{2}", princRet.ToString(), _directorioDatos, _emailConfigFile);
                 if (File.Exists(emailpath))
                 {
                     return BrileVikXMLParser.FromXElement<GeneralDataValueContainer>(XElement.Parse(File.ReadAllText(emailpath)));
@@ -353,17 +352,17 @@ namespace EVDARIA.ServerCore
             switch (nEvdariaPathEnum)
             {
                     case EVDARIAPathEnum.Solutions:
-                        return string.Format(@"{0}\{1}",princRet.ToString(),_dirSoluciones);
+                        return string.Format(@"{0}/{1}/",princRet.ToString(),_dirSoluciones);
                     case EVDARIAPathEnum.Connections:
-                        return string.Format(@"{0}\{1}", princRet.ToString(), _dirConexiones);
+                        return string.Format(@"{0}/{1}/", princRet.ToString(), _dirConexiones);
                     case EVDARIAPathEnum.Tasks:
-                        return string.Format(@"{0}\{1}", princRet.ToString(), _dirTareas);
+                        return string.Format(@"{0}/{1}/", princRet.ToString(), _dirTareas);
                     case EVDARIAPathEnum.Data:
-                        return string.Format(@"{0}\{1}", princRet.ToString(), _directorioDatos);
+                        return string.Format(@"{0}/{1}/", princRet.ToString(), _directorioDatos);
                     case EVDARIAPathEnum.Users:
-                        return string.Format(@"{0}\{1}", princRet.ToString(), _dirUsuarios);
+                        return string.Format(@"{0}/{1}/", princRet.ToString(), _dirUsuarios);
                     case EVDARIAPathEnum.Scripts:
-                        return string.Format(@"{0}\{1}", princRet.ToString(), _dirScripts);
+                        return string.Format(@"{0}/{1}/", princRet.ToString(), _dirScripts);
                     default:
                         return princRet.ToString();                        
             }
@@ -379,7 +378,7 @@ namespace EVDARIA.ServerCore
         {
             try
             {
-                return File.ReadAllLines(string.Format(@"{0}\EVDARIALocalConfig.cfg", AppDomain.CurrentDomain.BaseDirectory));
+                return File.ReadAllLines(string.Format(@"{0}/EVDARIALocalConfig.cfg", AppDomain.CurrentDomain.BaseDirectory));
             }
             catch (Exception ex)
             {
@@ -396,7 +395,7 @@ namespace EVDARIA.ServerCore
             // The path is formatted from the object directly, so a missing principal path yields
             // "\Datos\Environments.env" instead of throwing. A missing file gives an empty
             // container rather than null.
-            string envpath = string.Format(@"{0}\{1}\Environments.env", princRet, _directorioDatos);
+            string envpath = string.Format(@"{0}/{1}/Environments.env", princRet, _directorioDatos);
 
             EVDARIAEnvironmentsContainer cont = new EVDARIAEnvironmentsContainer();
 
@@ -413,7 +412,7 @@ namespace EVDARIA.ServerCore
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
-            string cpath = string.Format(@"{0}\{1}\Environments.env", princRet, _directorioDatos);
+            string cpath = string.Format(@"{0}/{1}/Environments.env", princRet, _directorioDatos);
 
             string cont = BrileVikXMLParser.ToXElement<EVDARIAEnvironmentsContainer>(nContainer).ToString();
             File.WriteAllText(cpath, cont, Encoding.UTF8);

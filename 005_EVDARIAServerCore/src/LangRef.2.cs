@@ -1,3 +1,5 @@
+using R3.DevCombineTools;
+
 namespace EVDARIA.ServerCore
 {
 	public partial class LangRef

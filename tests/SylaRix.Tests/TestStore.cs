@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using EVDARIA.ServerCore;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SylaRix.Tests
+{
+    /// <summary>
+    /// Points the program's settings file (beside the assemblies) at a fresh store folder.
+    /// </summary>
+    internal static class TestStore
+    {
+        internal static readonly string Root = Path.Combine(Path.GetTempPath(), "sylarix-tests-" + Guid.NewGuid().ToString("N"));
+        internal static readonly string[] Settings = { Root, "no-licence", "http://127.0.0.1:18085/", "es", Root + "/service", "mariadb" };
+
+        static TestStore()
+        {
+            File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EVDARIALocalConfig.cfg"), Settings);
+            EVDARIAServerDataConfig.CreatePrincipalDirectories();
+        }
+
+        internal static string Use()
+        {
+            return Root;
+        }
+    }
+}
