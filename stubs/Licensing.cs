@@ -83,3 +83,67 @@ namespace EVDARIA
         }
     }
 }
+
+namespace EVDARIA
+{
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    public enum LicenseLockUsage
+    {
+        Runtime,
+        Designtime
+    }
+
+    public class LicenseLockContext
+    {
+        public string licenseCode;
+
+        public LicenseLockContext(LicenseLockUsage usage, string licenseCode, string productCode)
+        {
+            this.licenseCode = licenseCode;
+        }
+
+        /// <summary>
+        /// Nonzero: the lock has expired. No lock is ever granted here.
+        /// </summary>
+        public int ExpiredLock => 1;
+    }
+
+    public class LockedLicense : License
+    {
+        public LockedLicense(LicenseLockContext compiled)
+        {
+            Compiled = compiled;
+        }
+
+        public LicenseLockContext Compiled { get; }
+        public override string LicenseKey => Compiled.licenseCode;
+
+        public override void Dispose()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Grants no licence, so LicenseManager.Validate throws LicenseException for every type that
+    /// names this provider.
+    /// </summary>
+    public class LicenseProviderLock : LicenseProvider
+    {
+        private static readonly Dictionary<Type, LicenseLockContext> contexts = new Dictionary<Type, LicenseLockContext>();
+
+        public static void RegisterContext(Type type, LicenseLockContext context)
+        {
+            lock (contexts)
+                contexts[type] = context;
+        }
+
+        public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
+        {
+            if (allowExceptions)
+                throw new LicenseException(type, instance, "No licence lock is granted.");
+            return null;
+        }
+    }
+}

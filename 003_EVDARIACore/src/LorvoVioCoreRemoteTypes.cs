@@ -3,7 +3,11 @@ namespace EVDARIA.Core {
 	/// Connection type
 	/// </summary>
 	public enum EVDARIAConnectionEnum {
-		Local, Network
+		Local, Network,
+		/// <summary>
+		/// Nothing is read or written.
+		/// </summary>
+		NoConnection
 	}
 
 	/// <summary>

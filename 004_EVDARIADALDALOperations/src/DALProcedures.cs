@@ -12,8 +12,8 @@ namespace EVDARIA.DAL.DALOperations
 {
     /// <summary>
     /// Persists, deletes and exports solution items. Each Save/Delete branches on the session
-    /// connection. Server mode writes under the solution directory, remote-service mode sends the
-    /// object in a request, and NoConnection does nothing. Export methods always write to a
+    /// connection. Local mode writes under the store folder of the item's type, remote-service mode
+    /// sends the object in a request, and NoConnection does nothing. Export methods always write to a
     /// caller-given directory, whatever the connection.
     /// </summary>
     public static class DALProcedures
@@ -27,14 +27,14 @@ namespace EVDARIA.DAL.DALOperations
                 // raised.
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     // The name is appended with plain string concatenation, so the solution path
                     // must already end in a separator for the folder to land inside it.
                     // CreateDirectory does nothing when the folder already exists.
                     DirectoryInfo lDirectoryInfo = System.IO.Directory.CreateDirectory(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     // The current method is passed so the request URI is derived from it. Renaming
                     // or moving this method can change the remote endpoint it calls.
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -51,14 +51,14 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     // Directory.Delete without the recursive flag throws IOException if the
                     // solution folder still holds files. It also throws DirectoryNotFoundException
                     // if the folder is absent.
                     System.IO.Directory.Delete(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nEVDARIASolution);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -73,9 +73,9 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     // The file name comes from the config Key. Two configs with the same Key map
                     // to the same file, and the later save overwrites the earlier one.
                     string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
@@ -85,7 +85,7 @@ namespace EVDARIA.DAL.DALOperations
                     // mark.
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lSapConnectionConfigFullPath), lSaM.EncryptToString(lSapConnectionConfigContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nSapConnectionConfig);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -110,14 +110,14 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:                    
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:                    
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
                     // File.Delete does nothing if the file is missing, but it throws if the
                     // solution directory itself is missing.
                     File.Delete(GetPathInside(lSolutionsDirectory, lSapConnectionConfigFullPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nSapConnectionConfig);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -132,9 +132,9 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     // The path uses the DB config format, so a DB config and a SAP config may
                     // share a Key without colliding on disk.
                     string lDBConnectionConfig = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
@@ -142,7 +142,7 @@ namespace EVDARIA.DAL.DALOperations
                     // This is stored encrypted with the default key, as the SAP config is.
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBConnectionConfig), lSaM.EncryptToString(lDBConnectionConfigContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nDBConnectionConfig);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -167,13 +167,13 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     string lDBConnectionConfig = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
                     // A missing file is not an error here. A missing parent directory is.
                     File.Delete(GetPathInside(lSolutionsDirectory, lDBConnectionConfig));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nDBConnectionConfig);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -188,17 +188,17 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
-                    // The RFC file is placed two folders deep, under Solution and then Rfc. Both
-                    // folders must already exist, because WriteAllText does not create them.
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
+                    // The RFC file is placed in its solution's folder, which must already exist,
+                    // because WriteAllText does not create it.
                     string lSapRfcFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nSapRfc.Solution, nSapRfc.Rfc, CtnServerFormats.cSapRfc);
                     string lSapRfcContent = BrileVikXMLParser.ToXElement<SapRfc>(nSapRfc).ToString();
                     // The RFC is serialized to XML and then encrypted with the default key.
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lSapRfcFullPath), lSaM.EncryptToString(lSapRfcContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nSapRfc);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -222,14 +222,14 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     string lSapRfcFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nSapRfc.Solution, nSapRfc.Rfc, CtnServerFormats.cSapRfc);
                     // An empty Solution or Rfc value changes the folder depth of the built path,
                     // but GetPathInside still confines it to the solution directory.
                     System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lSapRfcFullPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nSapRfc);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -244,16 +244,16 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     // Procedures use the same two-level layout as RFCs, keyed by Solution and
                     // Procedure.
                     string lDBProcedureFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nDBProcedure.Solution, nDBProcedure.Procedure, CtnServerFormats.cDBProcedure);
                     string lDBProcedureContent = BrileVikXMLParser.ToXElement<DBProcedure>(nDBProcedure).ToString();
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBProcedureFullPath), lSaM.EncryptToString(lDBProcedureContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nDBProcedure);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -274,12 +274,12 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     string lDBProcedureFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nDBProcedure.Solution, nDBProcedure.Procedure, CtnServerFormats.cDBProcedure);
                     System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lDBProcedureFullPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nDBProcedure);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -294,9 +294,9 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     string lEVDARIARoutineFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nEVDARIARoutine.Solution, nEVDARIARoutine.Routine, CtnServerFormats.cEVDARIARoutine);
                     // Routines are serialized to JSON rather than XML, so the reader for this
                     // format must parse JSON after decrypting.
@@ -305,7 +305,7 @@ namespace EVDARIA.DAL.DALOperations
                     // the routine is overwritten.
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lEVDARIARoutineFullPath), lSaM.EncryptToString(lEVDARIARoutineContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nEVDARIARoutine);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -328,12 +328,12 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     string lEVDARIARoutineFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nEVDARIARoutine.Solution, nEVDARIARoutine.Routine, CtnServerFormats.cEVDARIARoutine);
                     System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lEVDARIARoutineFullPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nEVDARIARoutine);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -348,17 +348,17 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
+                case EVDARIAConnectionEnum.Local:
                     SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
-                    // Tasks are stored flat in the solution directory, keyed by TaskName alone.
-                    // Tasks from different solutions with equal names therefore share a file.
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
+                    // Tasks are stored flat in the tasks folder, keyed by TaskName alone. Tasks from
+                    // different solutions with equal names therefore share a file.
                     string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
                     // Tasks are serialized to JSON and then encrypted with the default key.
                     string lTaskContent = BrileVikJsonParser.ToJObject<BrileVikTask>(nTask).ToString();
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lTaskFullPath), lSaM.EncryptToString(lTaskContent), Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nTask);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -379,12 +379,12 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
                     string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
                     System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lTaskFullPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nTask);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -399,15 +399,15 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
                     // Scripts are stored flat and keyed by ScriptName.
                     string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
                     // The script text is written as it is, without going through SecurityModel. A
                     // null ScriptContent produces an empty file.
                     File.WriteAllText(GetPathInside(lSolutionsDirectory, lEVDARIAScriptPath), nEvdariaScript.ScriptContent, Encoding.UTF8);
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nEvdariaScript);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);
@@ -427,13 +427,13 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
-                case EVDARIAConnectionEnum.Server:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solution);
+                case EVDARIAConnectionEnum.Local:
+                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
                     string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
                     // Deleting an absent script file is silent.
                     System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lEVDARIAScriptPath));
                     return;
-                case EVDARIAConnectionEnum.BrileVikServices:
+                case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
                     HttpWebRequest lHttpWebRequest = NTLMRequestFactory.GetRequest(lUri, nEvdariaScript);
                     BrileVikIntercommunication.ExecuteRequest(lHttpWebRequest);

@@ -27,7 +27,7 @@ namespace EVDARIA.DAL.DALOperations
             StringBuilder response = new StringBuilder("");
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     // Crea la coneccion
                     try
                     {
@@ -67,7 +67,7 @@ namespace EVDARIA.DAL.DALOperations
             StringBuilder response = new StringBuilder("");
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     try
                     {
                         var stc = new SapRfcTestControl(nSapConfig);
@@ -104,9 +104,9 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Se obtienen todas las soluciones
-                    string[] directorios = Directory.GetDirectories(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data));
+                    string[] directorios = Directory.GetDirectories(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions));
 
                     //Nombres de los tipos a buscar dentro de cada solución
                     String sTypeSAPToFind = typeof(SapRfc).ToString();
@@ -171,16 +171,16 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     String keyValueSAP = typeof(SapConnectionConfig).ToString();
-                    string[] filesConnectionSAP = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connection), string.Format("*{0}*", DCann()));
+                    string[] filesConnectionSAP = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", DCann()));
                     foreach (string s1 in filesConnectionSAP)
                     {
                         KeyValueItem kvi = new KeyValueItem { Key = keyValueSAP, Value = Path.GetFileNameWithoutExtension(s1) };
                         directorioConexiones.KeyValueItems.Add(kvi);
                     }
                     String keyValueDB = typeof(DBConnectionConfig).ToString();
-                    string[] filesConnectionDB = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connection), string.Format("*{0}*", DCscnn()));
+                    string[] filesConnectionDB = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", DCscnn()));
                     foreach (string s1 in filesConnectionDB)
                     {
                         KeyValueItem kvi = new KeyValueItem { Key = keyValueDB, Value = Path.GetFileNameWithoutExtension(s1) };
@@ -206,9 +206,9 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     String keyValue = typeof(BrileVikTask).ToString();
-                    string[] filesTasks = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Task), string.Format("*{0}*", DCskTsks()));
+                    string[] filesTasks = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
                     foreach (string fil in filesTasks)
                     {
                         var f = new FileInfo(fil);
@@ -234,7 +234,7 @@ namespace EVDARIA.DAL.DALOperations
             KeyValueContainer scripts = new KeyValueContainer { };
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     String keyValue = typeof(EVDARIAScript).ToString();
                     string[] filesScripts = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", DSCrts()));
                     foreach (string fil in filesScripts)
@@ -258,11 +258,11 @@ namespace EVDARIA.DAL.DALOperations
             SapConnectionConfig res = new SapConnectionConfig();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de conexiones
-                    String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connection);
+                    String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     //Se lee en memoria el contenido del archivo encriptado
                     String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, DCann())));
                     //Transformar a SapConnectionConfig
@@ -282,11 +282,11 @@ namespace EVDARIA.DAL.DALOperations
             DBConnectionConfig res = new DBConnectionConfig();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de conexiones
-                    String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connection);
+                    String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     //Se lee en memoria el contenido del archivo encriptado
                     String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, DCscnn())));
                     //Transformar a DBConnectionConfig
@@ -307,11 +307,11 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), solution);
+                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de RFCs
                     string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DCransRFC()));
                     foreach (string fil in files)
@@ -338,13 +338,13 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data);
+                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}\\{1}{2}", solution, rfc, DCransRFC())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, rfc, DCransRFC())));
                     //Transformar a SapRfc
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<SapRfc>();
                     break;
@@ -363,11 +363,11 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), solution);
+                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de procedimientos
                     string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DransSPGB()));
                     foreach (string fil in files)
@@ -394,13 +394,13 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data);
+                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}\\{1}{2}", solution, procedure, DransSPGB())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, procedure, DransSPGB())));
                     //Transformar a DBProcedure
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<DBProcedure>();
                     break;
@@ -419,11 +419,11 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), solution);
+                    String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de rutinas
                     string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DransRLTN()));
                     foreach (string fil in files)
@@ -431,7 +431,7 @@ namespace EVDARIA.DAL.DALOperations
                         //Se lee en memoria el contenido de cada archivo
                         String fileContent = File.ReadAllText(fil);
                         //Se desencripta el contenido
-                        EVDARIARoutine r = XElement.Parse(security.Decrypt(fileContent)).FromXElement<EVDARIARoutine>();
+                        EVDARIARoutine r = JObject.Parse(security.Decrypt(fileContent)).FromJObject<EVDARIARoutine>();
                         res.Add(r);
                     }
                     break;
@@ -450,13 +450,13 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de solucion
-                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data);
+                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}\\{1}{2}", solution, routine, DransRLTN())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, routine, DransRLTN())));
                     //Transformar a EVDARIARoutine
                     res = JObject.Parse(security.Decrypt(fileContent)).FromJObject<EVDARIARoutine>();
                     break;
@@ -475,12 +475,12 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
 
                     //Obtiene todos los archivos de tareas
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Task), string.Format("*{0}*", DCskTsks()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -505,12 +505,12 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
 
                     //Obtiene todos los archivos de tareas
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Task), string.Format("*{0}*", DCskTsks()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -540,11 +540,11 @@ namespace EVDARIA.DAL.DALOperations
             BrileVikTask res = new BrileVikTask();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Controlador de seguridad
                     SecurityModel security = new SecurityModel();
                     //Path de tareas
-                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Task);
+                    String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
                     //Se lee en memoria el contenido del archivo encriptado
                     String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}{1}", task, DCskTsks())));
                     //Se desencripta el contenido
@@ -564,7 +564,7 @@ namespace EVDARIA.DAL.DALOperations
             List<EVDARIAScript> res = new List<EVDARIAScript>();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     // Script files are read as plain text, with no decryption. The name is the
                     // file name minus its last extension.
                     String[] tciscripts = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", DSCrts()));
@@ -590,7 +590,7 @@ namespace EVDARIA.DAL.DALOperations
             EVDARIAScript res = new EVDARIAScript();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     var DirectoryString = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
                     res.ScriptName = script;
                     // The content is read as plain text. The name is stored as it was passed in,
@@ -612,9 +612,9 @@ namespace EVDARIA.DAL.DALOperations
             GeneralDataValueContainer res = new GeneralDataValueContainer();
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Obtiene todos los archivos de datos generales
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.GeneralDataValue), string.Format("*{0}*", ECDATAE()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), string.Format("*{0}*", ECDATAE()));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -641,13 +641,13 @@ namespace EVDARIA.DAL.DALOperations
 
             switch (CRUD.Session.Connection)
             {
-                case EVDARIAConnectionEnum.Direct:
+                case EVDARIAConnectionEnum.Local:
                     //Se extra el log
                     res = myLog.Entries.Cast<EventLogEntry>().Where(e => e.Source == "BrileVikIntercommunication" && (e.TimeGenerated < fechaBusqueda.AddDays(1) && e.TimeGenerated >= fechaBusqueda)).ToList();
                     break;
                 default:
                     //Se llama al método
-                    var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { fechaBusqueda.ToString("yyyy-MM-dd HH:mm:ss") });
+                    var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { fechaBusqueda.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) });
                     var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
                     res = BrileVikIntercommunication.GetObject<List<EventLogEntry>>(requestResponse);
                     break;

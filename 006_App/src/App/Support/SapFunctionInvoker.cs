@@ -43,7 +43,7 @@ namespace App.Support
             // the same name.
             foreach (EVDARIAParameter parameter in _rfc.RfcConfig.Parameters)
             {
-                if (parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Input || parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Both)
+                if (parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Input || parameter.ParameterDirection == EVDARIAParameterDirectionEnum.InputOutput)
                 {
                     SetParameter(destination, function, parameter);
                 }
@@ -55,7 +55,7 @@ namespace App.Support
                 {
                     ParameterName = "USERNAME",
                     ParameterDirection = EVDARIAParameterDirectionEnum.Input,
-                    ParameterType = EVDARIAParameterTypeEnum.String,
+                    ParameterType = EVDARIAParameterTypeEnum.System_String,
                     ParameterValue = _rfc.Rfc
                 });
 
@@ -63,7 +63,7 @@ namespace App.Support
                 {
                     ParameterName = "RETURN",
                     ParameterDirection = EVDARIAParameterDirectionEnum.Output,
-                    ParameterType = EVDARIAParameterTypeEnum.Table,
+                    ParameterType = EVDARIAParameterTypeEnum.System_Data_DataTable,
                     ParameterValue = "Table"
                 });
 
@@ -71,7 +71,7 @@ namespace App.Support
                 {
                     ParameterName = "ADDRESS",
                     ParameterDirection = EVDARIAParameterDirectionEnum.Output,
-                    ParameterType = EVDARIAParameterTypeEnum.Table,
+                    ParameterType = EVDARIAParameterTypeEnum.System_Data_DataTable,
                     ParameterValue = "Table"
                 });
             }
@@ -93,10 +93,10 @@ namespace App.Support
                 {
                     // Parameters marked Both are read back as well, so their input value is
                     // replaced by the returned one.
-                    if (!(parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Output || parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Both))
+                    if (!(parameter.ParameterDirection == EVDARIAParameterDirectionEnum.Output || parameter.ParameterDirection == EVDARIAParameterDirectionEnum.InputOutput))
                         continue;
 
-                    if (parameter.ParameterType == EVDARIAParameterTypeEnum.Table)
+                    if (parameter.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                     {
                         if (EVDARIAServerDataConfig.IsEvaluationLicense())
                             parameter.ParameterValue = LimitRowsForEvaluation(ConvertToDataTable(function.GetTable(parameter.ParameterName)));
@@ -250,27 +250,28 @@ namespace App.Support
         {
             switch (parameter.ParameterType)
             {
-                case EVDARIAParameterTypeEnum.Decimal:
+                case EVDARIAParameterTypeEnum.System_Decimal:
                     function.SetValue(parameter.ParameterName, (decimal)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.DateTime:
+                case EVDARIAParameterTypeEnum.System_DateTime:
                     function.SetValue(parameter.ParameterName, (DateTime)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.Double:
+                case EVDARIAParameterTypeEnum.System_Double:
                     function.SetValue(parameter.ParameterName, (double)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.Int:
+                case EVDARIAParameterTypeEnum.System_Int32:
                     function.SetValue(parameter.ParameterName, (int)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.Long:
+                case EVDARIAParameterTypeEnum.System_Int64:
                     function.SetValue(parameter.ParameterName, (long)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.String:
+                case EVDARIAParameterTypeEnum.System_String:
                     function.SetValue(parameter.ParameterName, (string)parameter.ParameterValue);
                     break;
-                case EVDARIAParameterTypeEnum.Table:
-                    // A null table value leaves the remote table empty.
-                    if (parameter.ParameterValue != null)
+                case EVDARIAParameterTypeEnum.System_Data_DataTable:
+                    // A value that is not a DataTable (null, or the "Table" marker of the query
+                    // parameters) leaves the remote table empty.
+                    if (parameter.ParameterValue is DataTable)
                     {
                         DataTable dataTable = (DataTable)parameter.ParameterValue;
                         // Input tables are also cut to 16 rows on an evaluation licence.
@@ -329,7 +330,7 @@ namespace App.Support
         /// Keeps only connection parameters, mapping each ConfigKey name to the matching connector
         /// setting name.
         /// </summary>
-        private RfcConfigParameters BuildConfigParameters(SapConnectionConfig connectionConfig)
+        internal RfcConfigParameters BuildConfigParameters(SapConnectionConfig connectionConfig)
         {
             RfcConfigParameters configParameters = new RfcConfigParameters();
 

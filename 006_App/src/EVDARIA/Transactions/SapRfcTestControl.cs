@@ -48,13 +48,14 @@ namespace EVDARIA.Transactions
             _SapRfc.Rfc = "TestConectivity";
 
 
-            // TestResult starts as "Pending", so a value still "Pending" afterwards means no
+            // Both outputs start as "Pending", so a value still "Pending" afterwards means no
             // result was written back.
-            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "TestResult", ParameterType = EVDARIAParameterTypeEnum.String, ParameterDirection = EVDARIAParameterDirectionEnum.Output, ParameterValue = "Pending" });
+            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "SapConnectionInformation", ParameterType = EVDARIAParameterTypeEnum.System_String, ParameterDirection = EVDARIAParameterDirectionEnum.Output, ParameterValue = "Pending" });
+            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "PassedParameterInformation", ParameterType = EVDARIAParameterTypeEnum.System_String, ParameterDirection = EVDARIAParameterDirectionEnum.Output, ParameterValue = "Pending" });
             // The two inputs are sent empty unless a caller changes them through Rfc before
             // InvokeTest.
-            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "CodigoCCSeccion", ParameterType = EVDARIAParameterTypeEnum.String, ParameterDirection = EVDARIAParameterDirectionEnum.Input, ParameterValue = "" });
-            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "CompCode", ParameterType = EVDARIAParameterTypeEnum.String, ParameterDirection = EVDARIAParameterDirectionEnum.Input, ParameterValue = "" });
+            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "CodigoCCSeccion", ParameterType = EVDARIAParameterTypeEnum.System_String, ParameterDirection = EVDARIAParameterDirectionEnum.Input, ParameterValue = "" });
+            _SapRfc.RfcConfig.Parameters.Add(new EVDARIAParameter() { ParameterName = "CompCode", ParameterType = EVDARIAParameterTypeEnum.System_String, ParameterDirection = EVDARIAParameterDirectionEnum.Input, ParameterValue = "" });
 
 
 
