@@ -77,24 +77,24 @@ namespace RoutineExecution
             if (EVDARIAServerDataConfig.ValidateEVDARIALicense())
             {
                 WhileCommandIndex = 0;
-                // The result starts as INCOMPLETE. It only changes to ERROR, so a routine that
-                // runs without an error still reports INCOMPLETE.
+                // The result starts as Success. It only changes to WithErrors, so a routine that
+                // runs without an error reports Success.
                 EVDARIARoutineExecutionLog LogItem = new EVDARIARoutineExecutionLog()
                 {
                     ExecutionUser = RoutineExecutionUser,
                     Routine = Routine.Routine,
                     StartExecutionDate = AzureHelper.GetLocalDatetime(),
                     ConnectionsDetail = SerializeConnectionsDetail(),
-                    RoutineResult = EVDARIARoutineExecResultEnum.INCOMPLETE
+                    RoutineResult = EVDARIARoutineExecResultEnum.Success
                 };
-                PrintRoutineStart(LogItem, "****GENERAL INFORMATION****");
+                PrintRoutineStart(LogItem, "ADD");
 
                 try
                 {
                     PrintRoutineExecInfo(LogItem, "START", "Routine" + Routine.Routine + " is executed by " + RoutineExecutionUser, EventLogEntryType.Information);
 
 
-                    if (Routine.ExecMode == EVDARIARoutineExecModeEnum.SEQUENTIAL)
+                    if (Routine.ExecMode == EVDARIARoutineExecModeEnum.FailOnFirstConflict)
                     {
                         string CurrentCommand = String.Empty;
                         try
@@ -116,7 +116,7 @@ namespace RoutineExecution
                                     CurrentCommand = tmpVar.CommandKey;
                                     // RFC commands are not announced here, unlike every other
                                     // command type.
-                                    if (tmpVar.CommandType != EVDARIACommandTypeEnum.RFC)
+                                    if (tmpVar.CommandType != EVDARIACommandTypeEnum.SAPRFC)
                                     {
                                         PrintRoutineExecInfo(LogItem, tmpVar.CommandKey, "Command " + tmpVar.CommandType + ": " + tmpVar.CommandKey, EventLogEntryType.Information);
 
@@ -134,21 +134,21 @@ namespace RoutineExecution
                         }
                         catch (Exception ex)
                         {
-                            LogItem.RoutineResult = EVDARIARoutineExecResultEnum.ERROR;
+                            LogItem.RoutineResult = EVDARIARoutineExecResultEnum.WithErrors;
 
                             string ErrMess = BrileVikCommonTasks.GetExceptionChain(ex);
 
                             PrintRoutineExecInfo(LogItem, CurrentCommand, "Error on " + CurrentCommand + ". " + ErrMess, EventLogEntryType.Error);
                         }
                     }
-                    else if (Routine.ExecMode == EVDARIARoutineExecModeEnum.CONTINUE_ON_ERROR)
+                    else if (Routine.ExecMode == EVDARIARoutineExecModeEnum.ContinueOnConflict)
                     {
                         this.WhileCommandIndex = 0;
 
                         while (this.WhileCommandIndex < Routine.Commands.RoutineCommands.Count)
                         {
                             var cmd = (from rc in Routine.Commands.RoutineCommands where rc.Index == this.WhileCommandIndex + 1 select rc).FirstOrDefault();
-                            if (cmd.CommandType != EVDARIACommandTypeEnum.RFC)
+                            if (cmd.CommandType != EVDARIACommandTypeEnum.SAPRFC)
                             {
                                 PrintRoutineExecInfo(LogItem, cmd.CommandKey, "Command " + cmd.CommandType + ": " + cmd.CommandKey, EventLogEntryType.Information);
 
@@ -163,7 +163,7 @@ namespace RoutineExecution
                             }
                             catch (Exception ex)
                             {
-                                LogItem.RoutineResult = EVDARIARoutineExecResultEnum.ERROR;
+                                LogItem.RoutineResult = EVDARIARoutineExecResultEnum.WithErrors;
 
                                 string ErrMess = BrileVikCommonTasks.GetExceptionChain(ex);
 
@@ -179,7 +179,7 @@ namespace RoutineExecution
                     LogItem.EndExecutionDate = AzureHelper.GetLocalDatetime();
 
 
-                    PrintRoutineStart(LogItem, "");
+                    PrintRoutineStart(LogItem, "UPDATE");
                 }
                 catch (Exception ex)
                 {
@@ -205,7 +205,7 @@ namespace RoutineExecution
         {
             switch (CurrentRoutineCommand.CommandType)
             {
-                case EVDARIACommandTypeEnum.RFC:
+                case EVDARIACommandTypeEnum.SAPRFC:
 
                     //Obtener el rfc a invocar
                     var CommandRFC = CurrentRoutineCommand.CommandRFC;
@@ -241,7 +241,7 @@ namespace RoutineExecution
 
 
                     break;
-                case EVDARIACommandTypeEnum.DB_PROCEDURE:
+                case EVDARIACommandTypeEnum.DBProcedure:
 
                     //Obtener el procedure a ejecutar
                     var CommandDBProcedure = CurrentRoutineCommand.CommandDBProcedure;
@@ -271,7 +271,7 @@ namespace RoutineExecution
                         }
                     }
                     break;
-                case EVDARIACommandTypeEnum.SCRIPT:
+                case EVDARIACommandTypeEnum.Script:
 
                     var CommandScript = CurrentRoutineCommand.CommandScript;
                     using (JavascriptContext context = new JavascriptContext())
@@ -285,7 +285,7 @@ namespace RoutineExecution
                         }
                         foreach (var varItem in Routine.Variables.RoutineVariables)
                         {
-                            if (varItem.ParameterType == EVDARIAParameterTypeEnum.TABLE)
+                            if (varItem.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                             {
                                 if (varItem.ParameterValue is null)
                                 {
@@ -384,7 +384,7 @@ namespace RoutineExecution
 
 
                     break;
-                case EVDARIACommandTypeEnum.TABLEVIEW:
+                case EVDARIACommandTypeEnum.FormatTable:
 
                     var CommandFormatTable = CurrentRoutineCommand.CommandFormatTable;
 
@@ -421,29 +421,14 @@ namespace RoutineExecution
                         }
                     }
                     break;
-                case EVDARIACommandTypeEnum.LOG:
+                case EVDARIACommandTypeEnum.Log:
 
                     var CommandLog = CurrentRoutineCommand.CommandLog;
+                    // Row counts go first: replacing <name> first would turn "T_N" into
+                    // "<value>_N", so the <name>_N pass would never find it.
                     foreach (var varItem in Routine.Variables.RoutineVariables)
                     {
-                        // Placeholders are bare variable names replaced as plain substrings. A
-                        // name that is a prefix of another name also matches inside the longer
-                        // one.
-                        if (CommandLog.LogText.Contains(varItem.ParameterName))
-                        {
-                            string VaLue = RoutineVariableSerialize(varItem);
-                            // This rewrites CommandLog.LogText itself, so if the same LOG command
-                            // runs again (for example after a jump), it sees the already
-                            // substituted text.
-                            CommandLog.LogText = CommandLog.LogText.Replace(varItem.ParameterName, VaLue);
-                        }
-                    }
-                    // This second pass only finds <name>_N if the first pass did not already
-                    // replace <name> inside it. Replacing the name first turns "T_N" into
-                    // "<value>_N".
-                    foreach (var varItem in Routine.Variables.RoutineVariables)
-                    {
-                        if (varItem.ParameterType == EVDARIAParameterTypeEnum.TABLE)
+                        if (varItem.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                         {
                             if (CommandLog.LogText.Contains(varItem.ParameterName + "_N"))
                             {
@@ -465,6 +450,20 @@ namespace RoutineExecution
                             }
                         }
                     }
+                    foreach (var varItem in Routine.Variables.RoutineVariables)
+                    {
+                        // Placeholders are bare variable names replaced as plain substrings. A
+                        // name that is a prefix of another name also matches inside the longer
+                        // one.
+                        if (CommandLog.LogText.Contains(varItem.ParameterName))
+                        {
+                            string VaLue = RoutineVariableSerialize(varItem);
+                            // This rewrites CommandLog.LogText itself, so if the same LOG command
+                            // runs again (for example after a jump), it sees the already
+                            // substituted text.
+                            CommandLog.LogText = CommandLog.LogText.Replace(varItem.ParameterName, VaLue);
+                        }
+                    }
 
                     PrintRoutineExecInfo(RoutineExecutionLog, CurrentRoutineCommand.CommandKey, CommandLog.LogText, EventLogEntryType.Information);
 
@@ -480,26 +479,26 @@ namespace RoutineExecution
             object ConvertedValue = new object();
             switch (VariableItem.ParameterType)
             {
-                case EVDARIAParameterTypeEnum.DECIMAL:
+                case EVDARIAParameterTypeEnum.System_Decimal:
                     // The numeric parses use the current culture, so decimal separators follow the
                     // server's culture settings.
                     ConvertedValue = decimal.Parse(ScriptOutValue);
                     break;
-                case EVDARIAParameterTypeEnum.DATETIME:
+                case EVDARIAParameterTypeEnum.System_DateTime:
                     // Dates must come in exactly as yyyy-MM-dd, for example "2020-03-01". Any
                     // other form throws a FormatException.
                     ConvertedValue = DateTime.ParseExact(ScriptOutValue, "yyyy-MM-dd", CultureInfo.InvariantCulture);
                     break;
-                case EVDARIAParameterTypeEnum.FLOAT:
+                case EVDARIAParameterTypeEnum.System_Double:
                     ConvertedValue = double.Parse(ScriptOutValue);
                     break;
-                case EVDARIAParameterTypeEnum.INTEGER:
+                case EVDARIAParameterTypeEnum.System_Int32:
                     ConvertedValue = int.Parse(ScriptOutValue);
                     break;
-                case EVDARIAParameterTypeEnum.LONG:
+                case EVDARIAParameterTypeEnum.System_Int64:
                     ConvertedValue = long.Parse(ScriptOutValue);
                     break;
-                case EVDARIAParameterTypeEnum.TEXT:
+                case EVDARIAParameterTypeEnum.System_String:
                     ConvertedValue = ScriptOutValue;
                     break;
             }
@@ -512,7 +511,7 @@ namespace RoutineExecution
             string SerializedValue = string.Empty;
             if (VariableItem.ParameterValue is object)
             {
-                if (VariableItem.ParameterType == EVDARIAParameterTypeEnum.TABLE)
+                if (VariableItem.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                 {
                     SerializedValue = BrileVikCommonTasks.ObjectToJsonString(VariableItem.ParameterValue);
                 }
@@ -595,7 +594,7 @@ namespace RoutineExecution
 
         public string ReadScriptFile(string ScriptName)
         {
-            string ScriptsPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.PATH_SCRIPTS);
+            string ScriptsPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
             // The name is joined directly onto the scripts path with no separator, so the
             // configured path needs its trailing separator.
             string ScriptFilePath = Path.GetFullPath(string.Format(@"{0}{1}", ScriptsPath, ScriptName));
