@@ -47,12 +47,13 @@ namespace GalreRel {
 
         /// <summary>
         /// Sends the request and discards the body; disposing the response frees the connection.
+        /// No Accept header is set: the posted requests it sends have their body written already,
+        /// after which headers can no longer change.
         /// </summary>
         public static void ExecuteRequest(HttpWebRequest WebRequest) {
             Encoding encoding = Encoding.UTF8;
             string JSONdata = String.Empty;
 
-            WebRequest.Accept = "application/json";
             using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
             }
         }

@@ -23,7 +23,7 @@ namespace SylaRix
         protected override void OnStart(string[] args)
         {
             // Create the WebAPI configuration
-            var TransactionsRoot = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.TransactionServiceEndpoint);
+            var TransactionsRoot = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.WebService);
             // The base address is read from the registry on every start, so a changed endpoint
             // takes effect only after a restart.
             this._Configuration = new NtlmHttpSelfHostConfiguration(TransactionsRoot.ToString());

@@ -45,7 +45,7 @@ namespace SylaRix
         protected override void OnStart(string[] args)
         {
             // Throwing here makes the SCM report the start as failed.
-            if (!EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.WindowsTaskExecutor))
+            if (!EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.EVDARIAExecutorService))
                 throw new Exception(@"License does not have task executor features.");
             // The timer is a local and is not kept or stopped in OnStop, so ticks can continue
             // after a Stop request.

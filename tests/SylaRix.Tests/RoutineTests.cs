@@ -65,12 +65,22 @@ namespace SylaRix.Tests
             return routine;
         }
 
-        [Fact]
-        public void StoredRoutineRefusesByLicence()
+        /// <summary>
+        /// Stores Ventas/R, a routine with one log command.
+        /// </summary>
+        internal static EVDARIARoutine StoreRoutine()
         {
+            TestStore.Use();
             var routine = Routine(new EVDARIARoutineCommand { CommandKey = "C1", Index = 1, CommandType = EVDARIACommandTypeEnum.Log, CommandLog = new EVDARIACommand_Log { LogText = "x" } });
             AdmonOperationsBFC.GuardarObjeto(new EVDARIASolution { SolutionName = "Ventas" }, TestStore.Local);
             AdmonOperationsBFC.GuardarObjeto(routine, TestStore.Local);
+            return routine;
+        }
+
+        [Fact]
+        public void StoredRoutineRefusesByLicence()
+        {
+            StoreRoutine();
             var control = new EVDARIARoutineControl("Ventas", "R");
             Assert.Equal("Failed to execute Routine. Please validate your EVDARIA License", Assert.Throws<Exception>(() => control.Invoke("tester")).Message);
             Assert.Null(control.Routine.RoutineLog);

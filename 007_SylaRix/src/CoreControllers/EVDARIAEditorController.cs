@@ -344,7 +344,7 @@ namespace SylaRix.CoreControllers
                         EVDARIA.Core.EVDARIAContext context = new EVDARIA.Core.EVDARIAContext(cEnvironment);
                         // The registry value is the key for looking up the audit database's
                         // connection settings. If it is absent, nothing is logged.
-                        var val = EVDARIA.ServerCore.EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIA.ServerCore.EVDARIAServerDataConfig.EVDARIARegKeyEnum.TCIBDSSPSQL);
+                        var val = EVDARIA.ServerCore.EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIA.ServerCore.EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                         if (val != null)
                         {
                             // The lookup runs with the context built from the matched environment,

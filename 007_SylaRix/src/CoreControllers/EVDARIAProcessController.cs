@@ -117,7 +117,7 @@ namespace SylaRix.CoreControllers
                         DBProcedure proc = (DBProcedure)_obj;
                         foreach (EVDARIAParameter p in proc.ProcedureConfig.Parameters)
                         {
-                            if (p.ParameterType == EVDARIAParameterType.DataTable)
+                            if (p.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
                                 if (dataTable.Rows.Count > 10)
@@ -131,7 +131,7 @@ namespace SylaRix.CoreControllers
                         SapRfc rfc = (SapRfc)_obj;
                         foreach (EVDARIAParameter p in rfc.RfcConfig.Parameters)
                         {
-                            if (p.ParameterType == EVDARIAParameterType.DataTable)
+                            if (p.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
                                 if (dataTable.Rows.Count > 10)
@@ -145,7 +145,7 @@ namespace SylaRix.CoreControllers
                         EVDARIARoutine rou = (EVDARIARoutine)_obj;
                         foreach (EVDARIAParameter p in rou.Variables.RoutineVariables)
                         {
-                            if (p.ParameterType == EVDARIAParameterType.DataTable)
+                            if (p.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
 

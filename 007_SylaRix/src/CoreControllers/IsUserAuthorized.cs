@@ -25,7 +25,7 @@ namespace SylaRix.CoreControllers
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
             bool result = false;
-            if (EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.ServiceCore))
+            if (EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.CoreService))
             {
                 result = true;
             }

@@ -61,7 +61,7 @@ namespace SylaRix.TaskExecutorControllers
                 {
                     switch (rDevTask.ExecutionPeriod)
                     {
-                        case ExecutionPeriodEnum.EveryHour:
+                        case ExecutionPeriodEnum.Continually:
                             var aTimeDetail = rDevTask.ExecuteTimeDetail.Split(':');
                             // Minutes are matched as unpadded strings, so the listed values must
                             // be unpadded too: minute 5 matches "5" but not "05". Every field of
@@ -70,7 +70,7 @@ namespace SylaRix.TaskExecutorControllers
                             if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()) == true)
                             execTaskList.Add(rDevTask);
                             break;
-                        case ExecutionPeriodEnum.EveryDay:
+                        case ExecutionPeriodEnum.Dayly:
                             var aEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[0];
                             var bEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[1];
                             // Hour and minute are compared as two-digit strings, so the detail
@@ -86,7 +86,7 @@ namespace SylaRix.TaskExecutorControllers
                             }
 
                             break;
-                        case ExecutionPeriodEnum.TimeSpacing:
+                        case ExecutionPeriodEnum.Scheduled:
                             // The detail must match the exact format, e.g. "2024/03/01 14:30:00".
                             // A parse failure throws out of the loop, so no job at all starts this
                             // run.

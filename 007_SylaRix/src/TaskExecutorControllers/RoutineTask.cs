@@ -158,7 +158,7 @@ namespace SylaRix.TaskExecutorControllers
                 {
                     EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
 
-                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.MRL);
+                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                     // If the registry value is missing, the write is skipped without any error.
                     if (dbConfigKey != null)
                     {
@@ -203,7 +203,7 @@ namespace SylaRix.TaskExecutorControllers
                 {
                     EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
 
-                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.MRL);
+                    object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                     if (dbConfigKey != null)
                     {
                         DBConnectionConfig evdaRiaDataBaseConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, evdaRiaContext);
