@@ -16,7 +16,7 @@ namespace SylaRix.TaskExecutorControllers
     /// Runs one routine described by the JSON in Config and saves its execution log and log details
     /// to the database of the environment named "mrl".
     /// </summary>
-    public class RoutineTask
+    public class RoutineTask : IR3DevTask
     {
         private SendLogTaskDelegate sendLogTask;
         private string taskName;
