@@ -84,7 +84,7 @@ namespace SylaRix.Tests
         [Fact]
         public async System.Threading.Tasks.Task DropBoxUploadDownloadAndMove()
         {
-            string root = Environment.GetEnvironmentVariable("SYLARIX_DROPBOX_ROOT") ?? Path.Combine(Path.GetTempPath(), "dropbox");
+            string root = Path.Combine(TestStore.Use(), "dropbox");
             string folder = "/t" + Guid.NewGuid().ToString("N");
             await BrileVikDropBox.Upload("token", folder, "a.txt", new byte[] { 1, 2, 3 });
             Assert.Equal(new byte[] { 1, 2, 3 }, await BrileVikDropBox.Download("token", folder, "a.txt"));

@@ -19,14 +19,27 @@ namespace SylaRix.Tests
         public TaskExecutorTests()
         {
             TestStore.Use();
+            LogOperationsBFC.WindowsLog("task executor tests", EventLogEntryType.Information, "TaskExecutorTests");
             typeof(Program).GetField("_Context", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, TestStore.Local);
         }
 
+        /// <summary>
+        /// Today's entries that contain the marker, once there are at least that many. Mono's local
+        /// event log can fail a read that meets an entry still being written: such a read is retried.
+        /// </summary>
         private static List<EventLogEntry> Events(string marker, int atLeast)
         {
             List<EventLogEntry> found = new List<EventLogEntry>();
             for (int i = 0; i < 100 && found.Count < atLeast; i++, Thread.Sleep(100))
-                found = ConsulBFC.ReadCollection<EventLogEntry>(SPs.ControlPanel.GetAllEvents, new object[] { DateTime.Today }, TestStore.Local).Where(e => e.Message.Contains(marker)).ToList();
+            {
+                try
+                {
+                    found = ConsulBFC.ReadCollection<EventLogEntry>(SPs.ControlPanel.GetAllEvents, new object[] { DateTime.Today }, TestStore.Local).Where(e => e.Message.Contains(marker)).ToList();
+                }
+                catch (SystemException) when (i < 99)
+                {
+                }
+            }
             return found;
         }
 

@@ -21,6 +21,7 @@ namespace SylaRix.Tests
         static TestStore()
         {
             Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Root, "eventlog"));
+            Environment.SetEnvironmentVariable("SYLARIX_DROPBOX_ROOT", Path.Combine(Root, "dropbox"));
             File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EVDARIALocalConfig.cfg"), Settings);
             EVDARIAServerDataConfig.CreatePrincipalDirectories();
         }
