@@ -43,11 +43,7 @@ namespace EVDARIA.Transactions
         public void SetParameters(List<EVDARIAParameter> parameters)
         {
             foreach (var p in parameters)
-            {
-                var pSet = _DBProcedure.ProcedureConfig.Parameters.Where(a => a.ParameterName == p.ParameterName).FirstOrDefault();
-                if (pSet != null)
-                    pSet.ParameterValue = p.ParameterValue;
-            }
+                _DBProcedure.ProcedureConfig.SetEVDARIAParameterValueByName(p.ParameterName, p.ParameterValue);
         }
 
         /// <summary>
