@@ -100,7 +100,7 @@ namespace EVDARIA.ServerCore
 
             if (rkey == null)
             {
-                localmachineroot.CreateSubKey(@"SOFTWARE\EVDARIA");
+                localmachineroot.CreateSubKey(@"SOFTWARE\EVDARIA").Dispose();
                 rkey = localmachineroot.OpenSubKey(@"SOFTWARE\EVDARIA", true);
             }
 
@@ -138,6 +138,8 @@ namespace EVDARIA.ServerCore
                 default:
                     break;
             }
+            rkey.Dispose();
+            localmachineroot.Dispose();
         }
 
         public static object GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum nRegKey)
@@ -278,7 +280,7 @@ namespace EVDARIA.ServerCore
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
-            if (File.Exists(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\",""))))
+            if (File.Exists(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\","").Replace("/",""))))
             {
                 return true;
             }
@@ -291,7 +293,7 @@ namespace EVDARIA.ServerCore
         public static BrileVikUser GetServerUser(string user)
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
-            string userfile = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\", ""));
+            string userfile = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, user.Replace(@"\", "").Replace("/", ""));
             if (File.Exists(userfile))
             {
                 return BrileVikXMLParser.FromXElement<BrileVikUser>(XElement.Parse(File.ReadAllText(userfile)));
@@ -307,13 +309,13 @@ namespace EVDARIA.ServerCore
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
             string xuser = BrileVikXMLParser.ToXElement<BrileVikUser>(nUser).ToString();
-            File.WriteAllText(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(),_dirUsuarios, nUser.Username.Replace(@"\", "")), xuser, Encoding.UTF8);
+            File.WriteAllText(string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(),_dirUsuarios, nUser.Username.Replace(@"\", "").Replace("/", "")), xuser, Encoding.UTF8);
         }
 
         public static void DeleteServerUser(BrileVikUser nUser)
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
-            string userfiles = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", ""));
+            string userfiles = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", "").Replace("/", ""));
             if (File.Exists(userfiles))
             {
                 File.Delete(userfiles);

@@ -38,6 +38,7 @@ namespace SylaRix.Tests
             Config.SetServerUser(user);
             Assert.True(Config.IsValidUser(@"DOMAIN\ana"));
             Assert.False(Config.IsValidUser("nobody"));
+            Assert.True(Config.IsValidUser("DOMAIN/ana"));
             Assert.Equal("pw", Config.GetServerUser(@"DOMAIN\ana").Password);
             Assert.Contains(Config.GetServerUsers(), u => u.Username == @"DOMAIN\ana");
             Config.DeleteServerUser(user);
