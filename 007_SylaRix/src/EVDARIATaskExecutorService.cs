@@ -27,15 +27,23 @@ namespace SylaRix
         static string _lastTime = String.Empty;
 
         /// <summary>
-        /// Never set true in the shown code, so reloads depend only on UpdateTasks.
+        /// Ticks run one at a time, so a reload longer than the interval does not let a second
+        /// tick handle the same minute.
         /// </summary>
-        public static bool FirstTimeLoad = false;
+        static readonly object _tickLock = new object();
 
         /// <summary>
-        /// Tasks stays empty until the first reload minute, since OnStart does not load it.
+        /// True until the first tick has loaded the tasks, whatever its minute.
+        /// </summary>
+        public static bool FirstTimeLoad = true;
+
+        /// <summary>
+        /// Loaded on the first tick, then reloaded on the reload minutes.
         /// </summary>
         public static List<BrileVikTask> Tasks = new List<BrileVikTask>();
         public static GeneralDataValueContainer DataValuesContainer = new GeneralDataValueContainer();
+
+        Timer tmrTimers;
 
         public EVDARIATaskExecutorService()
         {
@@ -47,9 +55,8 @@ namespace SylaRix
             // Throwing here makes the SCM report the start as failed.
             if (!EVDARIAServerDataConfig.LicenseHasFeature(EVDARIAServerDataConfig.EVDARIAFeatureEnum.EVDARIAExecutorService))
                 throw new Exception(@"License does not have task executor features.");
-            // The timer is a local and is not kept or stopped in OnStop, so ticks can continue
-            // after a Stop request.
-            Timer tmrTimers = new Timer();
+            // The timer is kept so that OnStop can stop it; a new start makes a new one.
+            tmrTimers = new Timer();
             // Ticks every 5 s, so each minute is seen about 12 times; the minute check keeps only
             // the first.
             tmrTimers.Interval = 5 * 1000;
@@ -59,41 +66,45 @@ namespace SylaRix
 
         protected override void OnStop()
         {
+            tmrTimers.Dispose();
         }//OnStop
 
         public void tmrTimersTimer_Elapsed(Object sender, ElapsedEventArgs e)
         {
-            try
+            lock (_tickLock)
             {
-                // The "t" format depends on the current culture.
-                _curTime = DateTime.Now.ToString("t");   // hh:mm
-
-                if (_curTime != _lastTime)
+                try
                 {
-                    DateTime dtCurTIme = DateTime.Now;
-                    // The reload runs before the execution step, so on a reload minute the due
-                    // tasks come from the fresh list.
-                    if (UpdateTasks(dtCurTIme) || FirstTimeLoad)
+                    // The "t" format depends on the current culture.
+                    _curTime = DateTime.Now.ToString("t");   // hh:mm
+
+                    if (_curTime != _lastTime)
                     {
-                        Tasks = ConsulBFC.ReadCollection<BrileVikTask>(@"TaskExecutor/Tasks", null, Program.Context);
-                        DataValuesContainer = ConsulBFC.ReadSingle<GeneralDataValueContainer>(@"TaskExecutor/DataValues", null, Program.Context);
+                        DateTime dtCurTIme = DateTime.Now;
+                        // The reload runs before the execution step, so on a reload minute the due
+                        // tasks come from the fresh list.
+                        if (UpdateTasks(dtCurTIme) || FirstTimeLoad)
+                        {
+                            Tasks = ConsulBFC.ReadCollection<BrileVikTask>(@"TaskExecutor/Tasks", null, Program.Context);
+                            DataValuesContainer = ConsulBFC.ReadSingle<GeneralDataValueContainer>(@"TaskExecutor/DataValues", null, Program.Context);
 
-                        string strLogEntry = Tasks.Count > 0 ? String.Join(" <BR/> ", Tasks.Select(task => String.Concat(task.TaskName, " (", task.ExecutionPeriod, " (", task.ExecuteTimeDetail)).ToArray()) : "There are no tasks in the bus";
-                        LogOperationsBFC.WindowsLog(string.Format("EVDARIATaskExecutorService is now reloading the following tasks: <BR /> {0}", strLogEntry), System.Diagnostics.EventLogEntryType.Information, @"SylaRix");
-                        FirstTimeLoad = false;
-                    }//
+                            string strLogEntry = Tasks.Count > 0 ? String.Join(" <BR/> ", Tasks.Select(task => String.Concat(task.TaskName, " (", task.ExecutionPeriod, " (", task.ExecuteTimeDetail)).ToArray()) : "There are no tasks in the bus";
+                            LogOperationsBFC.WindowsLog(string.Format("EVDARIATaskExecutorService is now reloading the following tasks: <BR /> {0}", strLogEntry), System.Diagnostics.EventLogEntryType.Information, @"SylaRix");
+                            FirstTimeLoad = false;
+                        }//
 
-                    ExecutionReader execObject = new ExecutionReader(dtCurTIme);
-                    execObject.Start();
-                    // Set only after the execution step; if anything above throws, the next tick
-                    // retries the same minute.
-                    _lastTime = _curTime;
-                }//if
-            }
-            catch (Exception dubped)
-            {
-                string strError = string.Format("EVDARIATaskExecutorService Running (Exception ): {0} /n Stack Trace: {1}", dubped.Message, dubped.StackTrace);
-                LogOperationsBFC.WindowsLog(strError, System.Diagnostics.EventLogEntryType.Error, @"SylaRix");
+                        ExecutionReader execObject = new ExecutionReader(dtCurTIme);
+                        execObject.Start();
+                        // Set only after the execution step; if anything above throws, the next tick
+                        // retries the same minute.
+                        _lastTime = _curTime;
+                    }//if
+                }
+                catch (Exception dubped)
+                {
+                    string strError = string.Format("EVDARIATaskExecutorService Running (Exception ): {0} \n Stack Trace: {1}", dubped.Message, dubped.StackTrace);
+                    LogOperationsBFC.WindowsLog(strError, System.Diagnostics.EventLogEntryType.Error, @"SylaRix");
+                }
             }
         }//tmrtimersTimer_Elapsed
 

@@ -53,7 +53,17 @@ namespace SylaRix.Tests
 
         private static T Editor<T>(Func<EVDARIAEditorController, T> action)
         {
-            var controller = new EVDARIAEditorController { RequestContext = new HttpRequestContext { Principal = new GenericPrincipal(new GenericIdentity("ana"), new string[0]) } };
+            return AsAna(new EVDARIAEditorController(), action);
+        }
+
+        private static T Process<T>(Func<EVDARIAProcessController, T> action)
+        {
+            return AsAna(new EVDARIAProcessController(), action);
+        }
+
+        private static T AsAna<TController, T>(TController controller, Func<TController, T> action) where TController : System.Web.Http.ApiController
+        {
+            controller.RequestContext = new HttpRequestContext { Principal = new GenericPrincipal(new GenericIdentity("ana"), new string[0]) };
             return action(controller);
         }
 
@@ -117,6 +127,7 @@ namespace SylaRix.Tests
             Assert.False(authorized(new IsUserAuthorized(), "nobody"));
             Assert.False(authorized(new IsCoreAuthorized(), "ana"));
             Assert.Equal(HttpStatusCode.Unauthorized, client.GetAsync("EVDARIAEditor/ObtenerSoluciones").Result.StatusCode);
+            Assert.Equal(HttpStatusCode.Unauthorized, Post("EVDARIAProcess/ProcessProcedure?solution=Ventas&procedure=sylarix_multiply&connection=maria", new EVDARIAParameterCollection()).StatusCode);
         }
 
         [Fact]
@@ -135,6 +146,11 @@ namespace SylaRix.Tests
             return client.PostAsync(uri, new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json")).Result;
         }
 
+        private static HttpResponseMessage Refusal(Func<EVDARIAProcessController, object> action)
+        {
+            return Assert.Throws<System.Web.Http.HttpResponseException>(() => Process(action)).Response;
+        }
+
         [Fact]
         public void ProcessEndpointsRunProceduresAndRefuseByLicence()
         {
@@ -142,23 +158,20 @@ namespace SylaRix.Tests
             var parameters = new EVDARIAParameterCollection();
             parameters.Parameters.Add(new EVDARIAParameter { ParameterName = "factor", ParameterType = EVDARIAParameterTypeEnum.System_Int32, ParameterValue = "4" });
             parameters.Parameters.Add(new EVDARIAParameter { ParameterName = "label", ParameterType = EVDARIAParameterTypeEnum.System_String, ParameterValue = "ok" });
-            HttpResponseMessage response = Post("EVDARIAProcess/ProcessProcedure?solution=Ventas&procedure=sylarix_multiply&connection=maria", parameters);
-            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-            var values = JObject.Parse(response.Content.ReadAsStringAsync().Result)["ProcedureConfig"]["Parameters"].ToDictionary(p => (string)p["ParameterName"], p => p["ParameterValue"]);
-            Assert.Equal(24, (int)values["total"]);
-            Assert.Equal("ok!", (string)values["label"]);
-            Assert.Equal(3, ((JArray)values["rows"]).Count);
+            var values = Process(c => c.ProcessProcedure("Ventas", "sylarix_multiply", "maria", parameters)).ProcedureConfig.Parameters.ToDictionary(p => p.ParameterName, p => p.ParameterValue);
+            Assert.Equal(24, Convert.ToInt32(values["total"]));
+            Assert.Equal("ok!", values["label"]);
+            Assert.Equal(3, ((System.Data.DataTable)values["rows"]).Rows.Count);
 
-            response = Post("EVDARIAProcess/ProcessProcedure?solution=Ventas&procedure=missing&connection=maria", parameters);
-            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
-            response = Post("EVDARIAProcess/ProcessRFC?solution=Ventas&rfc=Z_ORDER_TOTAL&connection=maria", parameters);
+            Assert.Equal(HttpStatusCode.BadRequest, Refusal(c => c.ProcessProcedure("Ventas", "missing", "maria", parameters)).StatusCode);
+            HttpResponseMessage response = Refusal(c => c.ProcessRFC("Ventas", "Z_ORDER_TOTAL", "maria", parameters));
             Assert.Equal(HttpStatusCode.Gone, response.StatusCode);
             Assert.Equal("Fatal Error.", response.Content.ReadAsStringAsync().Result);
             RoutineTests.StoreRoutine();
-            response = Post("EVDARIAProcess/ProcessRoutine?solution=Ventas&routine=R", new EVDARIARoutineWebData());
+            response = Refusal(c => c.ProcessRoutine("Ventas", "R", new EVDARIARoutineWebData()));
             Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
             Assert.Equal("Failed to execute Routine. Please validate your EVDARIA License", response.Content.ReadAsStringAsync().Result);
-            response = Post("EVDARIAProcess/ExecuteRoutine?Solution=Ventas&RoutineName=R&ServicePwd=wrong", new KeyValueContainer());
+            response = Refusal(c => c.ExecuteRoutine(new KeyValueContainer(), "Ventas", "R", "wrong"));
             Assert.Equal(HttpStatusCode.NotImplemented, response.StatusCode);
             Assert.Equal("Hidden strings are not decoded.", response.Content.ReadAsStringAsync().Result);
         }

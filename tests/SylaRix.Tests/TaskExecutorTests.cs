@@ -86,14 +86,13 @@ namespace SylaRix.Tests
         }
 
         [Fact]
-        public void MalformedDetailEndsTheScanWithAnEvent()
+        public void MalformedDetailIsLoggedAndSkipped()
         {
             string marker = "bad" + Guid.NewGuid().ToString("N");
-            EVDARIATaskExecutorService.Tasks = new List<BrileVikTask> { Task("due", ExecutionPeriodEnum.Continually, "5", marker), Task("broken", ExecutionPeriodEnum.Dayly, "0805", marker) };
+            EVDARIATaskExecutorService.Tasks = new List<BrileVikTask> { Task("broken", ExecutionPeriodEnum.Dayly, "0805", marker), Task("due", ExecutionPeriodEnum.Continually, "5", marker) };
             new ExecutionReader(new DateTime(2026, 3, 1, 8, 5, 0)).Execute();
             Assert.Contains(Events("EVDARIATaskExecutorService Execute is Exception", 1), e => e.EntryType == EventLogEntryType.Error && e.Message.StartsWith("EVDARIA_TaskExecutor: "));
-            Thread.Sleep(500);
-            Assert.Empty(Events(marker, 0));
+            Assert.Contains("/due.routine", Assert.Single(Events(marker, 1)).Message);
         }
 
         [Fact]
@@ -103,13 +102,14 @@ namespace SylaRix.Tests
             AdmonOperationsBFC.GuardarObjeto(new BrileVikTask { TaskName = "disabledTask", Enabled = false }, TestStore.Local);
             File.WriteAllText(Path.Combine(TestStore.Root, "Datos", "smtp.bgdv"), new GeneralDataValue { DataMember = "SmtpHost", DataValue = "127.0.0.1" }.ToXElement<GeneralDataValue>().ToString());
             typeof(EVDARIATaskExecutorService).GetField("_lastTime", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
-            EVDARIATaskExecutorService.FirstTimeLoad = true;
-            new EVDARIATaskExecutorService().tmrTimersTimer_Elapsed(null, null);
+            var ticks = Enumerable.Range(0, 2).Select(_ => new Thread(() => new EVDARIATaskExecutorService().tmrTimersTimer_Elapsed(null, null))).ToList();
+            ticks.ForEach(t => t.Start());
+            ticks.ForEach(t => t.Join());
             Assert.False(EVDARIATaskExecutorService.FirstTimeLoad);
             Assert.Contains(EVDARIATaskExecutorService.Tasks, t => t.TaskName == "enabledTask");
             Assert.DoesNotContain(EVDARIATaskExecutorService.Tasks, t => !t.Enabled);
             Assert.Contains(EVDARIATaskExecutorService.DataValuesContainer.GDValues, v => v.DataMember == "SmtpHost" && v.DataValue == "127.0.0.1");
-            Assert.NotEmpty(Events("enabledTask (Scheduled (2000/01/01 00:00:00", 1));
+            Assert.Single(Events("enabledTask (Scheduled (2000/01/01 00:00:00", 1));
         }
 
         [Fact]
@@ -123,6 +123,27 @@ namespace SylaRix.Tests
             task.ExecuteTask();
             Assert.StartsWith("Unexpected character encountered while parsing value: n.", messages[0]);
             Assert.Equal("Failed to execute Routine. Please validate your EVDARIA License", messages[1]);
+        }
+
+        [Fact]
+        public void RoutineLogIsSavedWithTheOneMrlEnvironment()
+        {
+            var environments = new EVDARIAEnvironmentsContainer();
+            environments.Environments.Add(new EVDARIAEnvironment { Name = "mrl", Url = "local" });
+            EVDARIA.ServerCore.EVDARIAServerDataConfig.SaveEnvironmentsContainer(environments);
+            var logDb = new DBConnectionConfig { Key = TestStore.Settings[5] };
+            logDb.ConfigData.ConnectionString = "Server=127.0.0.1,1;Database=mrl;User Id=u;Password=p;Connect Timeout=1";
+            AdmonOperationsBFC.GuardarObjeto(logDb, TestStore.Local);
+            try
+            {
+                var save = typeof(RoutineTask).GetMethod("ManageEventOnSaveExecuteLog", BindingFlags.NonPublic | BindingFlags.Instance);
+                var refused = Assert.Throws<TargetInvocationException>(() => save.Invoke(new RoutineTask(), new object[] { new EVDARIARoutineExecutionLog(), "ADD" }));
+                Assert.IsType<System.Data.SqlClient.SqlException>(refused.InnerException);
+            }
+            finally
+            {
+                EVDARIA.ServerCore.EVDARIAServerDataConfig.SaveEnvironmentsContainer(new EVDARIAEnvironmentsContainer());
+            }
         }
     }
 }

@@ -29,6 +29,8 @@ namespace EVDARIA.Business
             public const string DeleteSapConnectionConfig = "Editor/DeleteSapConnectionConfig";
             public const string SaveDBConnectionConfig = "Editor/SaveDBConnectionConfig";
             public const string DeleteDBConnectionConfig = "Editor/DeleteDBConnectionConfig";
+            public const string SaveSapRfc = "Editor/SaveSapRfc";
+            public const string DeleteSapRfc = "Editor/DeleteSapRfc";
             public const string SaveDBProcedure = "Editor/SaveDBProcedure";
             public const string DeleteDBProcedure = "Editor/DeleteDBProcedure";
             public const string SaveEVDARIARoutine = "Editor/SaveEVDARIARoutine";

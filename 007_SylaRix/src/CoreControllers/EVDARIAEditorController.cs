@@ -243,14 +243,14 @@ namespace SylaRix.CoreControllers
         public void SaveSapRfc([FromBody] EVDARIA.Core.SapRfc nSapRfc)
         {
             AdmonOperationsBFC.GuardarObjeto(nSapRfc, Program.Context);
-            LogAPI(SPs.Editor.SaveSapConnectionConfig, User.Identity.Name, nSapRfc);
+            LogAPI(SPs.Editor.SaveSapRfc, User.Identity.Name, nSapRfc);
         }
 
         [HttpPost]
         public void DeleteSapRfc([FromBody]  EVDARIA.Core.SapRfc nSapRfc)
         {
             AdmonOperationsBFC.EliminarSapRfc(nSapRfc, Program.Context);
-            LogAPI(SPs.Editor.DeleteSapConnectionConfig, User.Identity.Name, nSapRfc);
+            LogAPI(SPs.Editor.DeleteSapRfc, User.Identity.Name, nSapRfc);
         }
 
         [HttpPost]
@@ -355,9 +355,10 @@ namespace SylaRix.CoreControllers
                                                                         new object[] { val.ToString() },
                                                                          context);
 
-                            // The whole request object is serialized into the row. Every public
-                            // property ends up in the audit table, whatever its content.
+                            // The request object is serialized into the row, less the settings of a
+                            // connection config, which hold its passwords and connection string.
                             var CommandObjectJoined = Newtonsoft.Json.Linq.JObject.FromObject(commandObject);
+                            CommandObjectJoined.Remove("ConfigData");
 
                             // The connection string comes from the looked-up configuration. If no
                             // configuration is found, this line throws, and the surrounding catch
@@ -396,9 +397,14 @@ namespace SylaRix.CoreControllers
                             // The connection is opened only after all parameters are built, so it
                             // stays open just for the single insert.
                             conn.Open();
-                            cmd.ExecuteNonQuery();
-
-                            conn.Close();
+                            try
+                            {
+                                cmd.ExecuteNonQuery();
+                            }
+                            finally
+                            {
+                                conn.Close();
+                            }
                         }
                     }
                 }

@@ -16,6 +16,8 @@ using System.Web;
 
 namespace SylaRix.CoreControllers
 {
+    [IsUserAuthorized]
+    [IsCoreAuthorized]
     public class EVDARIAProcessController: ApiController
     {
         public EVDARIAProcessController()
@@ -39,7 +41,13 @@ namespace SylaRix.CoreControllers
                 {
                     HttpResponseMessage msg =new HttpResponseMessage(HttpStatusCode.ExpectationFailed);
                     result = GalreRel.Encode.FromBase64("QWNjZXNzIERlbmllZCEuIEJhZCBTZXJ2aWNlIFB3ZCE=");
+                    msg.Content = new StringContent(result);
+                    throw new HttpResponseException(msg);
                 }
+            }
+            catch (HttpResponseException)
+            {
+                throw;
             }
             catch (Exception ex)
             {

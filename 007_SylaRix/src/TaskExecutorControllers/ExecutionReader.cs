@@ -55,61 +55,67 @@ namespace SylaRix.TaskExecutorControllers
             {
                // 讀取需執行之任務
                 List<BrileVikTask> execTaskList = new List<BrileVikTask>();
-                // All due jobs are collected before any thread starts, so a failure while scanning
-                // starts none of them.
+                // All due jobs are collected before any thread starts.
                 foreach (BrileVikTask rDevTask in EVDARIATaskExecutorService.Tasks)
                 {
-                    switch (rDevTask.ExecutionPeriod)
+                    // A task whose detail can't be read is logged and skipped; the scan goes on.
+                    try
                     {
-                        case ExecutionPeriodEnum.Continually:
-                            var aTimeDetail = rDevTask.ExecuteTimeDetail.Split(':');
-                            // Minutes are matched as unpadded strings, so the listed values must
-                            // be unpadded too: minute 5 matches "5" but not "05". Every field of
-                            // the split detail is checked, so a list like "0:15:30:45" fires at
-                            // minutes 0, 15, 30 and 45.
-                            if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()) == true)
-                            execTaskList.Add(rDevTask);
-                            break;
-                        case ExecutionPeriodEnum.Dayly:
-                            var aEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[0];
-                            var bEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[1];
-                            // Hour and minute are compared as two-digit strings, so the detail
-                            // must be zero-padded: "08:05" matches 8:05, while "8:5" never does. A
-                            // detail without a colon throws at the index and ends the whole scan.
-                            if(_CurrentTime.ToString("HH") == aEverydayRunTime)
-                            {
-                                if(_CurrentTime.ToString("mm") == bEverydayRunTime)
+                        switch (rDevTask.ExecutionPeriod)
+                        {
+                            case ExecutionPeriodEnum.Continually:
+                                var aTimeDetail = rDevTask.ExecuteTimeDetail.Split(':');
+                                // Minutes are matched as unpadded strings, so the listed values must
+                                // be unpadded too: minute 5 matches "5" but not "05". Every field of
+                                // the split detail is checked, so a list like "0:15:30:45" fires at
+                                // minutes 0, 15, 30 and 45.
+                                if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()) == true)
+                                execTaskList.Add(rDevTask);
+                                break;
+                            case ExecutionPeriodEnum.Dayly:
+                                var aEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[0];
+                                var bEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[1];
+                                // Hour and minute are compared as two-digit strings, so the detail
+                                // must be zero-padded: "08:05" matches 8:05, while "8:5" never does. A
+                                // detail without a colon throws at the index and skips this task.
+                                if(_CurrentTime.ToString("HH") == aEverydayRunTime)
                                 {
-                                    // 加入可執行的任務(每天定時)
-                                    execTaskList.Add(rDevTask);
-                                }
-                            }
-
-                            break;
-                        case ExecutionPeriodEnum.Scheduled:
-                            // The detail must match the exact format, e.g. "2024/03/01 14:30:00".
-                            // A parse failure throws out of the loop, so no job at all starts this
-                            // run.
-                            DateTime aExecTime = DateTime.ParseExact(rDevTask.ExecuteTimeDetail, "yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-                            // 是否達設定時間
-                            if (_CurrentTime.Day == aExecTime.Day)
-                            {
-                                if (_CurrentTime.Month == aExecTime.Month)
-                                {
-                                    if (_CurrentTime.Year == aExecTime.Year)
+                                    if(_CurrentTime.ToString("mm") == bEverydayRunTime)
                                     {
-                                        if (_CurrentTime.Hour == aExecTime.Hour)
+                                        // 加入可執行的任務(每天定時)
+                                        execTaskList.Add(rDevTask);
+                                    }
+                                }
+
+                                break;
+                            case ExecutionPeriodEnum.Scheduled:
+                                // The detail must match the exact format, e.g. "2024/03/01 14:30:00";
+                                // a parse failure skips this task.
+                                DateTime aExecTime = DateTime.ParseExact(rDevTask.ExecuteTimeDetail, "yyyy/MM/dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+                                // 是否達設定時間
+                                if (_CurrentTime.Day == aExecTime.Day)
+                                {
+                                    if (_CurrentTime.Month == aExecTime.Month)
+                                    {
+                                        if (_CurrentTime.Year == aExecTime.Year)
                                         {
-                                            if (_CurrentTime.Minute == aExecTime.Minute)
+                                            if (_CurrentTime.Hour == aExecTime.Hour)
                                             {
-                                                // 加入可執行的任務(時間間距)
-                                                execTaskList.Add(rDevTask);
+                                                if (_CurrentTime.Minute == aExecTime.Minute)
+                                                {
+                                                    // 加入可執行的任務(時間間距)
+                                                    execTaskList.Add(rDevTask);
+                                                }
                                             }
                                         }
                                     }
                                 }
-                            }
-                            break;
+                                break;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogOperationsBFC.WindowsLog(string.Format("EVDARIATaskExecutorService Execute is Exception{0} StackTrace{1}", ex.Message, ex.StackTrace), EventLogEntryType.Error, "EVDARIA_TaskExecutor");
                     }
                 }
                 

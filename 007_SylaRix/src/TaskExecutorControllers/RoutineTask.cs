@@ -139,9 +139,9 @@ namespace SylaRix.TaskExecutorControllers
             }
 
             EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
-            // The log is written only when more than one environment is configured and one of them
-            // is named "mrl". Otherwise nothing is saved and no error is raised.
-            if (t.Environments.Count > 1 && next)
+            // The log is written only when an environment named "mrl" is configured. Otherwise
+            // nothing is saved and no error is raised.
+            if (t.Environments.Count > 0 && next)
             {
 
                 EVDARIAEnvironment mrlEnvironment = null;
@@ -174,8 +174,14 @@ namespace SylaRix.TaskExecutorControllers
                         }
 
                         con.Open();
-                        comm.ExecuteNonQuery();
-                        con.Close();
+                        try
+                        {
+                            comm.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            con.Close();
+                        }
                     }
                 }
 
@@ -186,8 +192,7 @@ namespace SylaRix.TaskExecutorControllers
         {
 
             EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
-            // Details need only one configured environment, but they still require one named
-            // "mrl".
+            // Details, like the log, require an environment named "mrl".
             if (t.Environments.Count > 0)
             {
                 EVDARIAEnvironment mrlEnvironment = null;
@@ -240,8 +245,14 @@ namespace SylaRix.TaskExecutorControllers
                         var par12 = comm.Parameters.Add(par6);
 
                         con.Open();
-                        int result = comm.ExecuteNonQuery();
-                        con.Close();
+                        try
+                        {
+                            int result = comm.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            con.Close();
+                        }
                     }
                 }
             }
