@@ -124,24 +124,31 @@ namespace GalreRel
             mail.IsBodyHtml = true;
 
             SmtpClient smtpClient = new System.Net.Mail.SmtpClient(SmtpHost, SmtpPort);
-            // This flag is set before Credentials are assigned below.
+            // This flag is set before Credentials are assigned below; with default credentials
+            // no explicit ones replace them.
             smtpClient.UseDefaultCredentials = UseDefaultCredentials;
-            // With no domain the credential carries only user name and password; otherwise the
-            // domain is added for domain-based login.
-            if (Domain == "" || Domain == null)
+            if (!UseDefaultCredentials)
             {
-                smtpClient.Credentials = new System.Net.NetworkCredential(UserName, Password);
-            }
-            else
-            {
-                smtpClient.Credentials = new System.Net.NetworkCredential(UserName, Password, Domain);
+                // With no domain the credential carries only user name and password; otherwise the
+                // domain is added for domain-based login.
+                if (Domain == "" || Domain == null)
+                {
+                    smtpClient.Credentials = new System.Net.NetworkCredential(UserName, Password);
+                }
+                else
+                {
+                    smtpClient.Credentials = new System.Net.NetworkCredential(UserName, Password, Domain);
+                }
             }
 
             smtpClient.EnableSsl = EnableSSL;
 
             // Sends synchronously and blocks until the server answers; SMTP failures reach the
             // caller as exceptions.
-            smtpClient.Send(mail);
+            using (smtpClient)
+            {
+                smtpClient.Send(mail);
+            }
         }
     }
 }
