@@ -474,8 +474,8 @@ namespace RoutineExecution
 
         private object ConvertScriptVariable(EVDARIAParameter VariableItem, string ScriptOutValue)
         {
-            // A parameter type with no case here, TABLE for example, gets back a bare new object
-            // instead of the script's value.
+            // A parameter type with no case here gets back a bare new object instead of the
+            // script's value.
             object ConvertedValue = new object();
             switch (VariableItem.ParameterType)
             {
@@ -500,6 +500,10 @@ namespace RoutineExecution
                     break;
                 case EVDARIAParameterTypeEnum.System_String:
                     ConvertedValue = ScriptOutValue;
+                    break;
+                case EVDARIAParameterTypeEnum.System_Data_DataTable:
+                    // Tables reach the script as JSON (RoutineVariableSerialize) and come back so.
+                    ConvertedValue = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(ScriptOutValue);
                     break;
             }
             return ConvertedValue;
@@ -532,9 +536,9 @@ namespace RoutineExecution
         {
             EVDARIARoutineExecutionLogDetail RoutExecDetailItem = new EVDARIARoutineExecutionLogDetail();
             var CurrentDate = DateTime.Now;
-            // The Ticks of DateTime.Now is used as the detail id, so two entries made within the
-            // same tick get the same id.
-            RoutExecDetailItem.IdLogDetail = CurrentDate.Ticks;
+            // The Ticks of DateTime.Now is used as the detail id, raised past the log's last id
+            // when two entries come within one clock step.
+            RoutExecDetailItem.IdLogDetail = Math.Max(CurrentDate.Ticks, LogItem.LogDetails.Count > 0 ? LogItem.LogDetails.Last().IdLogDetail + 1 : 0);
             RoutExecDetailItem.Command = Command;
             RoutExecDetailItem.LogMessage = Message;
             RoutExecDetailItem.LogEntryType = EntryType;

@@ -91,14 +91,15 @@ namespace SylaRix.Tests
         {
             AdmonOperationsBFC.GuardarObjeto(new EVDARIAScript { ScriptName = "helpers", ScriptContent = "function triple(x) { return x * 3; }" }, TestStore.Local);
             var script = new EVDARIARoutineCommand { CommandKey = "C1", Index = 1, CommandType = EVDARIACommandTypeEnum.Script, CommandScript = new EVDARIACommand_Script(),
-                Script = "eval(readAndReplaceAll('helpers.js')); var o = triple(parseInt(q)) + tbl_N; var t = 'rows ' + tbl_N + ', none ' + typeof never; jumpTo = 'C3';" };
-            script.CommandScript.ScriptInputVariables.Add(A("q", "qty"));
-            script.CommandScript.ScriptOutputVariables.AddRange(new[] { A("o", "out"), A("t", "text") });
+                Script = "eval(readAndReplaceAll('helpers.js')); var o = triple(parseInt(q)) + tbl_N; var t = 'rows ' + tbl_N + ', none ' + typeof never; jumpTo = 'C3'; var tb = JSON.stringify(JSON.parse(tin).slice(1));" };
+            script.CommandScript.ScriptInputVariables.AddRange(new[] { A("q", "qty"), A("tin", "tbl") });
+            script.CommandScript.ScriptOutputVariables.AddRange(new[] { A("o", "out"), A("t", "text"), A("tb", "tbl") });
             var routine = Routine(script, new EVDARIARoutineCommand { CommandKey = "C2", Index = 2 }, new EVDARIARoutineCommand { CommandKey = "C3", Index = 3 });
             var executor = new RoutineExecutor();
             Step(executor, routine, script);
             Assert.Equal(18, routine.Variables.GetEVDARIAParameterByName("out").ParameterValue);
             Assert.Equal("rows 3, none undefined", routine.Variables.GetEVDARIAParameterByName("text").ParameterValue);
+            Assert.Equal("b2", ((DataTable)routine.Variables.GetEVDARIAParameterByName("tbl").ParameterValue).Rows[1]["b"]);
             Assert.Equal(1, typeof(RoutineExecutor).GetField("WhileCommandIndex", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(executor));
         }
 
