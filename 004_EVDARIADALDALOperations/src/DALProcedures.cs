@@ -53,10 +53,9 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 case EVDARIAConnectionEnum.Local:
                     string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
-                    // Directory.Delete without the recursive flag throws IOException if the
-                    // solution folder still holds files. It also throws DirectoryNotFoundException
-                    // if the folder is absent.
-                    System.IO.Directory.Delete(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName));
+                    // The solution folder goes with the RFCs, procedures and routines it holds. It
+                    // throws DirectoryNotFoundException if the folder is absent.
+                    System.IO.Directory.Delete(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName), true);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);

@@ -44,11 +44,13 @@ namespace SylaRix.Tests
             Assert.Equal("x is X", ConsulBFC.ReadCollection<EVDARIARoutine>(SPs.Editor.GetEVDARIARoutinesByKey, new object[] { "Compras" }, ctx).Single().Commands.RoutineCommands[0].CommandLog.LogText);
             Assert.Equal("R1", ConsulBFC.ReadSingle<EVDARIARoutine>(SPs.Editor.GetEVDARIARoutineByName, new object[] { "Compras", "R1" }, ctx).Routine);
 
-            Assert.Throws<IOException>(() => AdmonOperationsBFC.EliminarEVDARIASolucion(new EVDARIASolution { SolutionName = "Compras" }, ctx));
             AdmonOperationsBFC.EliminarSapRfc(rfc, ctx);
             AdmonOperationsBFC.EliminarDBProcedure(procedure, ctx);
             AdmonOperationsBFC.EliminarEVDARIARoutine(routine, ctx);
             Assert.Empty(ConsulBFC.ReadCollection<SapRfc>(SPs.Editor.GetSapRfcByKey, new object[] { "Compras" }, ctx));
+            Assert.Empty(ConsulBFC.ReadCollection<DBProcedure>(SPs.Editor.GetDBProceduresByKey, new object[] { "Compras" }, ctx));
+            Assert.Empty(ConsulBFC.ReadCollection<EVDARIARoutine>(SPs.Editor.GetEVDARIARoutinesByKey, new object[] { "Compras" }, ctx));
+            AdmonOperationsBFC.GuardarObjeto(rfc, ctx);
             AdmonOperationsBFC.EliminarEVDARIASolucion(new EVDARIASolution { SolutionName = "Compras" }, ctx);
             Assert.DoesNotContain(ConsulBFC.ReadSingle<KeyValueContainerCollection>(SPs.Editor.GetSolutions, null, ctx).Containers, c => c.KeyValueContainerData.Value == "Compras");
         }
