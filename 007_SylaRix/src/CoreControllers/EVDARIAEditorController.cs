@@ -312,8 +312,9 @@ namespace SylaRix.CoreControllers
 
         /// <summary>
         /// Writes one audit row for a save or delete. It records the name passed in, the caller's
-        /// user name, the request object as JSON, a tick timestamp and a date. Any exception here
-        /// is caught and discarded, so a failed audit write never reaches the caller.
+        /// user name, the request object as JSON (less a connection's settings), a tick timestamp
+        /// and a date. Any exception here is caught and discarded, so a failed audit write never
+        /// reaches the caller.
         /// </summary>
         void LogAPI(string functionName, string User, object commandObject)
         {
