@@ -26,7 +26,7 @@ namespace GalreRel {
                 }
             }
 
-            return (T)JsonConvert.DeserializeObject<T>(JSONdata);
+            return JsonConvert.DeserializeObject<T>(JSONdata);
         }
 
         public static JObject GetJObject(HttpWebRequest WebRequest) {
@@ -51,9 +51,6 @@ namespace GalreRel {
         /// after which headers can no longer change.
         /// </summary>
         public static void ExecuteRequest(HttpWebRequest WebRequest) {
-            Encoding encoding = Encoding.UTF8;
-            string JSONdata = String.Empty;
-
             using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
             }
         }

@@ -15,7 +15,7 @@ namespace GalreRel {
         }
 
         public static T FromJObject<T>(this JObject jElement) {
-            return (T)jElement.ToObject<T>();
+            return jElement.ToObject<T>();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace GalreRel {
             // Re-encodes the element text to UTF-8 so the serializer can read it as a stream.
             MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xElement.ToString()));
             try {
-                return  (T)xmlSerializer.Deserialize(memoryStream);
+                return (T)xmlSerializer.Deserialize(memoryStream);
             } finally {
                 if (memoryStream != null) {
                     memoryStream.Dispose();

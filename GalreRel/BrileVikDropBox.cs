@@ -19,7 +19,7 @@ namespace GalreRel
             {
                 // A new client is built per call from the given token and disposed once the call
                 // completes.
-                var updated = await dbx.Files.UploadAsync(
+                await dbx.Files.UploadAsync(
                     folder + "/" + file,
                     WriteMode.Overwrite.Instance,
                     false,
@@ -53,7 +53,7 @@ namespace GalreRel
         {
             using (var dbx = new DropboxClient(nAccessToken))
             {
-                var updated = await dbx.Files.MoveAsync(fromPath, toPath);
+                await dbx.Files.MoveAsync(fromPath, toPath);
             }
         }
     }

@@ -40,8 +40,7 @@ namespace GalreRel
             request.Credentials = CredentialCache.DefaultNetworkCredentials;
             // Opening the request stream starts the connection, so every header must be set above
             // this line.
-            Stream dataStream = request.GetRequestStream();
-            using (dataStream)
+            using (Stream dataStream = request.GetRequestStream())
             {
                 dataStream.Write(postBytes, 0, postBytes.Length);
             }
