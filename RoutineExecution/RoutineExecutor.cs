@@ -66,9 +66,9 @@ namespace RoutineExecution
         }
 
 
-        public void Configure(EVDARIARoutine RoutinParam, string RoutineExecutionUserParam)
+        public void Configure(EVDARIARoutine RoutineParam, string RoutineExecutionUserParam)
         {
-            Routine = RoutinParam;
+            Routine = RoutineParam;
             RoutineExecutionUser = RoutineExecutionUserParam;
         }
 
@@ -87,7 +87,7 @@ namespace RoutineExecution
                     ConnectionsDetail = SerializeConnectionsDetail(),
                     RoutineResult = EVDARIARoutineExecResultEnum.Success
                 };
-                PrintRoutineStart(LogItem, "ADD");
+                SaveRoutineLog(LogItem, "ADD");
 
                 try
                 {
@@ -112,16 +112,16 @@ namespace RoutineExecution
                                     // position, so the indexes must run 1..Count without gaps or
                                     // repeats. A missing index gives null here, and the next line
                                     // throws.
-                                    var tmpVar = (from cmd in Routine.Commands.RoutineCommands where cmd.Index == this.WhileCommandIndex + 1 select cmd).FirstOrDefault();
-                                    CurrentCommand = tmpVar.CommandKey;
+                                    var cmd = (from rc in Routine.Commands.RoutineCommands where rc.Index == this.WhileCommandIndex + 1 select rc).FirstOrDefault();
+                                    CurrentCommand = cmd.CommandKey;
                                     // RFC commands are not announced here, unlike every other
                                     // command type.
-                                    if (tmpVar.CommandType != EVDARIACommandTypeEnum.SAPRFC)
+                                    if (cmd.CommandType != EVDARIACommandTypeEnum.SAPRFC)
                                     {
-                                        PrintRoutineExecInfo(LogItem, tmpVar.CommandKey, "Command " + tmpVar.CommandType + ": " + tmpVar.CommandKey, EventLogEntryType.Information);
+                                        PrintRoutineExecInfo(LogItem, cmd.CommandKey, "Command " + cmd.CommandType + ": " + cmd.CommandKey, EventLogEntryType.Information);
 
                                     }
-                                    ExecuteRoutineCommand(tmpVar, LogItem);
+                                    ExecuteRoutineCommand(cmd, LogItem);
                                 }
 
                                 // The index is a field because a SCRIPT command can move it inside
@@ -179,7 +179,7 @@ namespace RoutineExecution
                     LogItem.EndExecutionDate = AzureHelper.GetLocalDatetime();
 
 
-                    PrintRoutineStart(LogItem, "UPDATE");
+                    SaveRoutineLog(LogItem, "UPDATE");
                 }
                 catch (Exception ex)
                 {
@@ -276,11 +276,11 @@ namespace RoutineExecution
                     var CommandScript = CurrentRoutineCommand.CommandScript;
                     using (JavascriptContext context = new JavascriptContext())
                     {
-                        foreach (var tmpVar in CommandScript.ScriptInputVariables)
+                        foreach (var inputVariable in CommandScript.ScriptInputVariables)
                         {
                             // Input variables are passed as strings: tables as JSON and other
                             // values by ToString. A null value becomes "".
-                            context.SetParameter(tmpVar.CommandParameter, RoutineVariableSerialize(Routine.Variables.GetEVDARIAParameterByName(tmpVar.RoutineVariable)));
+                            context.SetParameter(inputVariable.CommandParameter, RoutineVariableSerialize(Routine.Variables.GetEVDARIAParameterByName(inputVariable.RoutineVariable)));
 
                         }
                         foreach (var varItem in Routine.Variables.RoutineVariables)
@@ -297,7 +297,7 @@ namespace RoutineExecution
                                 }
                                 else
                                 {
-                                    switch ((varItem.ParameterValue).GetType().ToString())
+                                    switch (varItem.ParameterValue.GetType().ToString())
                                     {
                                         case "System.DBNull":
                                             context.SetParameter(varItem.ParameterName + "_N", 0);
@@ -318,10 +318,10 @@ namespace RoutineExecution
                             // readAndReplaceAll reads files only through ReadScriptFile, so the
                             // scripts-folder check below applies to script includes as well.
                             context.SetParameter("readAndReplaceAll", new Func<string, string>(ReadScriptFile));
-                            object readAndReplaceAllFunction = context.Run(@"var readAndReplace = function(str, sourcePath) { return str.toString().replace(/\{include:\s+([^"">]+)\}/g, function(match, fileName, offset, string) { return sourcePath + fileName; }); };");
+                            context.Run(@"var readAndReplace = function(str, sourcePath) { return str.toString().replace(/\{include:\s+([^"">]+)\}/g, function(match, fileName, offset, string) { return sourcePath + fileName; }); };");
                             // The JavaScript source is CurrentRoutineCommand.Script, not a field
                             // of CommandScript.
-                            var result = context.Run(CurrentRoutineCommand.Script);
+                            context.Run(CurrentRoutineCommand.Script);
 
 
                         }
@@ -334,27 +334,24 @@ namespace RoutineExecution
                             throw new Exception(errorMessage);
                         }
 
-                        foreach (var tmpVar in CommandScript.ScriptOutputVariables)
+                        foreach (var outputVariable in CommandScript.ScriptOutputVariables)
                         {
-                            var ScriptVar = Routine.Variables.GetEVDARIAParameterByName(tmpVar.RoutineVariable);
+                            var ScriptVar = Routine.Variables.GetEVDARIAParameterByName(outputVariable.RoutineVariable);
                             // Outputs come back as strings and are parsed by the target variable's
                             // type. A parameter the script never set gives null here, and ToString
                             // then throws.
-                            var varValue = ConvertScriptVariable(ScriptVar, (context.GetParameter(tmpVar.CommandParameter)).ToString());
-                            Routine.Variables.SetEVDARIAParameterValueByName(tmpVar.RoutineVariable, varValue);
+                            var varValue = ConvertScriptVariable(ScriptVar, context.GetParameter(outputVariable.CommandParameter).ToString());
+                            Routine.Variables.SetEVDARIAParameterValueByName(outputVariable.RoutineVariable, varValue);
 
                         }
 
                         // jumpTo is only read after the output variables are copied back, so a
                         // script that jumps still hands its results to the routine first.
-                        if ((context.GetParameter("jumpTo") is object))
+                        if (context.GetParameter("jumpTo") is object)
                         {
-                            var tmpVarJumpTo = new
-                            {
-                                jumpToCommandKey = (context.GetParameter("jumpTo")).ToString()
-                            };
+                            string jumpToCommandKey = context.GetParameter("jumpTo").ToString();
 
-                            switch (tmpVarJumpTo.jumpToCommandKey)
+                            switch (jumpToCommandKey)
                             {
                                 case "END":
                                     // "END" stores Count - 1 so that the loop's own increment
@@ -363,7 +360,7 @@ namespace RoutineExecution
                                     WhileCommandIndex = Routine.Commands.RoutineCommands.Count - 1;
                                     break;
                                 default:
-                                    var cmd = Routine.Commands.RoutineCommands.Where(jmpCmd => jmpCmd.CommandKey == tmpVarJumpTo.jumpToCommandKey).FirstOrDefault();
+                                    var cmd = Routine.Commands.RoutineCommands.Where(jmpCmd => jmpCmd.CommandKey == jumpToCommandKey).FirstOrDefault();
                                     if (cmd is object)
                                     {
                                         // Scripts jump by command key: the loop adds one after
@@ -388,17 +385,17 @@ namespace RoutineExecution
 
                     var CommandFormatTable = CurrentRoutineCommand.CommandFormatTable;
 
-                    foreach (var tmpVar in CommandFormatTable.Tables)
+                    foreach (var tableFormat in CommandFormatTable.Tables)
                     {
                         // The table is changed in place: the routine variable itself loses its
                         // columns and gets renamed ones, and no copy is made.
-                        DataTable Tablebin = (DataTable)Routine.Variables.GetEVDARIAParameterByName(tmpVar.TableName).ParameterValue;
+                        DataTable Tablebin = (DataTable)Routine.Variables.GetEVDARIAParameterByName(tableFormat.TableName).ParameterValue;
                         List<string> DeleteColumns = new List<string>();
                         // Columns to drop are collected first because removing them while
                         // enumerating Columns would break the enumeration.
                         foreach (DataColumn col in Tablebin.Columns)
                         {
-                            if (!(from cl in tmpVar.Columns select cl.SrcColumn).Contains(col.ColumnName))
+                            if (!(from cl in tableFormat.Columns select cl.SrcColumn).Contains(col.ColumnName))
                             {
                                 DeleteColumns.Add(col.ColumnName);
                             }
@@ -413,10 +410,10 @@ namespace RoutineExecution
                         // Columns are ordered as listed in the view, and each one is renamed after
                         // it is moved. A SrcColumn that is missing from the table, or that an
                         // earlier rename has already replaced, gives null here and throws.
-                        foreach (var tmpVarColumn in tmpVar.Columns)
+                        foreach (var columnFormat in tableFormat.Columns)
                         {
-                            Tablebin.Columns[tmpVarColumn.SrcColumn].SetOrdinal(Ordinal);
-                            Tablebin.Columns[tmpVarColumn.SrcColumn].ColumnName = tmpVarColumn.DstColumn;
+                            Tablebin.Columns[columnFormat.SrcColumn].SetOrdinal(Ordinal);
+                            Tablebin.Columns[columnFormat.SrcColumn].ColumnName = columnFormat.DstColumn;
                             Ordinal += 1;
                         }
                     }
@@ -457,11 +454,11 @@ namespace RoutineExecution
                         // one.
                         if (CommandLog.LogText.Contains(varItem.ParameterName))
                         {
-                            string VaLue = RoutineVariableSerialize(varItem);
+                            string VariableValue = RoutineVariableSerialize(varItem);
                             // This rewrites CommandLog.LogText itself, so if the same LOG command
                             // runs again (for example after a jump), it sees the already
                             // substituted text.
-                            CommandLog.LogText = CommandLog.LogText.Replace(varItem.ParameterName, VaLue);
+                            CommandLog.LogText = CommandLog.LogText.Replace(varItem.ParameterName, VariableValue);
                         }
                     }
 
@@ -521,7 +518,7 @@ namespace RoutineExecution
                 }
                 else
                 {
-                    SerializedValue = (VariableItem.ParameterValue).ToString();
+                    SerializedValue = VariableItem.ParameterValue.ToString();
                 }
             }
             else
@@ -535,10 +532,9 @@ namespace RoutineExecution
         private void PrintRoutineExecInfo(EVDARIARoutineExecutionLog LogItem, string Command, string Message, EventLogEntryType EntryType)
         {
             EVDARIARoutineExecutionLogDetail RoutExecDetailItem = new EVDARIARoutineExecutionLogDetail();
-            var CurrentDate = DateTime.Now;
             // The Ticks of DateTime.Now is used as the detail id, raised past the log's last id
             // when two entries come within one clock step.
-            RoutExecDetailItem.IdLogDetail = Math.Max(CurrentDate.Ticks, LogItem.LogDetails.Count > 0 ? LogItem.LogDetails.Last().IdLogDetail + 1 : 0);
+            RoutExecDetailItem.IdLogDetail = Math.Max(DateTime.Now.Ticks, LogItem.LogDetails.Count > 0 ? LogItem.LogDetails.Last().IdLogDetail + 1 : 0);
             RoutExecDetailItem.Command = Command;
             RoutExecDetailItem.LogMessage = Message;
             RoutExecDetailItem.LogEntryType = EntryType;
@@ -563,7 +559,7 @@ namespace RoutineExecution
         /// This is called once at the start and once at the end with the same LogItem, so a
         /// SaveExecuteLog handler receives it twice.
         /// </summary>
-        private void PrintRoutineStart(EVDARIARoutineExecutionLog LogItem, string LogInfo)
+        private void SaveRoutineLog(EVDARIARoutineExecutionLog LogItem, string LogInfo)
         {
             if (SaveExecuteLog is object)
             {
@@ -616,9 +612,7 @@ namespace RoutineExecution
                 throw new UnauthorizedAccessException(string.Format("Script file {0} is outside the scripts folder", ScriptName));
             }
 
-            string result = System.IO.File.ReadAllText(ScriptFilePath);
-
-            return result;
+            return File.ReadAllText(ScriptFilePath);
         }
     }
 }
