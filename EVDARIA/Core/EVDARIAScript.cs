@@ -1,6 +1,5 @@
 namespace EVDARIA.Core {
 	using System;
-	using System.Security.Cryptography;
 
 	/// <summary>
 	/// Pairs a script name with its text.

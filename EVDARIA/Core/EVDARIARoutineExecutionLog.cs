@@ -45,41 +45,41 @@ namespace EVDARIA.Core {
 		/// </summary>
 		public String GetLogResume() {
 
-			StringBuilder s_strString = new StringBuilder();
+			StringBuilder summary = new StringBuilder();
 			
 			//SummaryLine
 			if (RoutineResult == EVDARIARoutineExecResultEnum.Success) {
-				s_strString.Append("Success");
+				summary.Append("Success");
 			} else if (RoutineResult == EVDARIARoutineExecResultEnum.WithErrors) {
 				// Any other result value leaves the summary line empty.
-				s_strString.Append("With Errors");
+				summary.Append("With Errors");
 			}
-			s_strString.Append("<br />");
-			s_strString.Append("<br />");
+			summary.Append("<br />");
+			summary.Append("<br />");
 			// The placeholders are out of order: User ({2}) prints last, after the start and end
 			// dates ({3} and {4}).
-			s_strString.AppendFormat("&nbsp;&nbsp;(LogId:&nbsp;{0},  Routine:&nbsp;{1}, Execution&nbsp;Date:&nbsp;{3} - {4},  User:&nbsp;{2})", LogId, _routine, _executionUser, _startExecutionDate, _endExecutionDate);
-			s_strString.Append("<br />");
-			s_strString.Append("<br />");
+			summary.AppendFormat("&nbsp;&nbsp;(LogId:&nbsp;{0},  Routine:&nbsp;{1}, Execution&nbsp;Date:&nbsp;{3} - {4},  User:&nbsp;{2})", LogId, _routine, _executionUser, _startExecutionDate, _endExecutionDate);
+			summary.Append("<br />");
+			summary.Append("<br />");
 
-			s_strString.Append("<hr>");
+			summary.Append("<hr>");
 			
 			//Connections
-			s_strString.Append(_connectionsDetail);
+			summary.Append(_connectionsDetail);
 		
-			s_strString.Append("<br />");
-			s_strString.Append("<br />");
+			summary.Append("<br />");
+			summary.Append("<br />");
 			
 			//Detail
-			foreach (EVDARIARoutineExecutionLogDetail s_item in _logDetails) {
+			foreach (EVDARIARoutineExecutionLogDetail detail in _logDetails) {
 				// The message ({4}) prints before the log date ({3}); values are inserted as they
 				// are, with no HTML encoding.
-				s_strString.AppendFormat("[{0}] {1}:\t{2} {4} <i><font color=#CCCCCC; size=2>(Log date: {3})</font></i> ", s_item.Command, s_item.IdLogDetail, s_item.LogEntryType, s_item.LogEntryDate, s_item.LogMessage);
-				s_strString.Append("<br />");
-				s_strString.Append("<br />");
+				summary.AppendFormat("[{0}] {1}:\t{2} {4} <i><font color=#CCCCCC; size=2>(Log date: {3})</font></i> ", detail.Command, detail.IdLogDetail, detail.LogEntryType, detail.LogEntryDate, detail.LogMessage);
+				summary.Append("<br />");
+				summary.Append("<br />");
 			}
 			
-			return s_strString.ToString();
+			return summary.ToString();
 
 		}
 	 }
