@@ -32,7 +32,7 @@ namespace EVDARIA.DAL.DALOperations
                     // The name is appended with plain string concatenation, so the solution path
                     // must already end in a separator for the folder to land inside it.
                     // CreateDirectory does nothing when the folder already exists.
-                    DirectoryInfo lDirectoryInfo = System.IO.Directory.CreateDirectory(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName));
+                    System.IO.Directory.CreateDirectory(GetPathInside(lSolutionsDirectory, lSolutionsDirectory + nEVDARIASolution.SolutionName));
                     return;
                 case EVDARIAConnectionEnum.Network:
                     // The current method is passed so the request URI is derived from it. Renaming
@@ -73,16 +73,16 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
+                    SecurityModel lSecurityModel = new SecurityModel();
+                    string lConnectionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     // The file name comes from the config Key. Two configs with the same Key map
                     // to the same file, and the later save overwrites the earlier one.
-                    string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
+                    string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lConnectionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
                     string lSapConnectionConfigContent = BrileVikXMLParser.ToXElement<SapConnectionConfig>(nSapConnectionConfig).ToString();
                     // The XML is encrypted with SecurityModel's default key, not a password.
                     // WriteAllText replaces any existing file, and UTF8 here writes a byte order
                     // mark.
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lSapConnectionConfigFullPath), lSaM.EncryptToString(lSapConnectionConfigContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lConnectionsDirectory, lSapConnectionConfigFullPath), lSecurityModel.EncryptToString(lSapConnectionConfigContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -97,11 +97,11 @@ namespace EVDARIA.DAL.DALOperations
         /// </summary>
         public static void ExportSapConnectionConfig(SapConnectionConfig nSapConnectionConfig, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
+            SecurityModel lSecurityModel = new SecurityModel();
             string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, nDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
             string lSapConnectionConfigContent = BrileVikXMLParser.ToXElement<SapConnectionConfig>(nSapConnectionConfig).ToString();
             // The directory must already exist, or WriteAllText throws DirectoryNotFoundException.
-            File.WriteAllText(GetPathInside(nDirectory, lSapConnectionConfigFullPath), lSaM.EncryptToString(lSapConnectionConfigContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lSapConnectionConfigFullPath), lSecurityModel.EncryptToString(lSapConnectionConfigContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteSapConnectionConfig(SapConnectionConfig nSapConnectionConfig)
         {
@@ -110,11 +110,11 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:                    
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
-                    string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
+                    string lConnectionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
+                    string lSapConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lConnectionsDirectory, nSapConnectionConfig.Key, CtnServerFormats.cSapConnConfig);
                     // File.Delete does nothing if the file is missing, but it throws if the
                     // solution directory itself is missing.
-                    File.Delete(GetPathInside(lSolutionsDirectory, lSapConnectionConfigFullPath));
+                    File.Delete(GetPathInside(lConnectionsDirectory, lSapConnectionConfigFullPath));
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -132,14 +132,14 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
+                    SecurityModel lSecurityModel = new SecurityModel();
+                    string lConnectionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     // The path uses the DB config format, so a DB config and a SAP config may
                     // share a Key without colliding on disk.
-                    string lDBConnectionConfig = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
+                    string lDBConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lConnectionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
                     string lDBConnectionConfigContent = BrileVikXMLParser.ToXElement<DBConnectionConfig>(nDBConnectionConfig).ToString();
                     // This is stored encrypted with the default key, as the SAP config is.
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBConnectionConfig), lSaM.EncryptToString(lDBConnectionConfigContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lConnectionsDirectory, lDBConnectionConfigFullPath), lSecurityModel.EncryptToString(lDBConnectionConfigContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -154,11 +154,10 @@ namespace EVDARIA.DAL.DALOperations
         /// </summary>
         public static void ExportDBConnectionConfig(DBConnectionConfig nDBConnectionConfig, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
-            string lSolutionsDirectory = nDirectory;
-            string lDBConnectionConfig = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
+            SecurityModel lSecurityModel = new SecurityModel();
+            string lDBConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, nDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
             string lDBConnectionConfigContent = BrileVikXMLParser.ToXElement<DBConnectionConfig>(nDBConnectionConfig).ToString();
-            File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBConnectionConfig), lSaM.EncryptToString(lDBConnectionConfigContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lDBConnectionConfigFullPath), lSecurityModel.EncryptToString(lDBConnectionConfigContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteDBConnectionConfig(DBConnectionConfig nDBConnectionConfig)
         {
@@ -167,10 +166,10 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
-                    string lDBConnectionConfig = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
+                    string lConnectionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
+                    string lDBConnectionConfigFullPath = string.Format(CtnServerElements.cPath_F, lConnectionsDirectory, nDBConnectionConfig.Key, CtnServerFormats.cDBConnConfig);
                     // A missing file is not an error here. A missing parent directory is.
-                    File.Delete(GetPathInside(lSolutionsDirectory, lDBConnectionConfig));
+                    File.Delete(GetPathInside(lConnectionsDirectory, lDBConnectionConfigFullPath));
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -188,14 +187,14 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
+                    SecurityModel lSecurityModel = new SecurityModel();
                     string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     // The RFC file is placed in its solution's folder, which must already exist,
                     // because WriteAllText does not create it.
                     string lSapRfcFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nSapRfc.Solution, nSapRfc.Rfc, CtnServerFormats.cSapRfc);
                     string lSapRfcContent = BrileVikXMLParser.ToXElement<SapRfc>(nSapRfc).ToString();
                     // The RFC is serialized to XML and then encrypted with the default key.
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lSapRfcFullPath), lSaM.EncryptToString(lSapRfcContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lSapRfcFullPath), lSecurityModel.EncryptToString(lSapRfcContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -210,10 +209,10 @@ namespace EVDARIA.DAL.DALOperations
         /// </summary>
         public static void ExportSapRfc(SapRfc nSapRfc, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
+            SecurityModel lSecurityModel = new SecurityModel();
             string lSapRfcFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, nDirectory, nSapRfc.Solution, nSapRfc.Rfc, CtnServerFormats.cSapRfc);
             string lSapRfcContent = BrileVikXMLParser.ToXElement<SapRfc>(nSapRfc).ToString();
-            File.WriteAllText(GetPathInside(nDirectory, lSapRfcFullPath), lSaM.EncryptToString(lSapRfcContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lSapRfcFullPath), lSecurityModel.EncryptToString(lSapRfcContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteSapRfc(SapRfc nSapRfc)
         {
@@ -244,13 +243,13 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
+                    SecurityModel lSecurityModel = new SecurityModel();
                     string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     // Procedures use the same two-level layout as RFCs, keyed by Solution and
                     // Procedure.
                     string lDBProcedureFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nDBProcedure.Solution, nDBProcedure.Procedure, CtnServerFormats.cDBProcedure);
                     string lDBProcedureContent = BrileVikXMLParser.ToXElement<DBProcedure>(nDBProcedure).ToString();
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBProcedureFullPath), lSaM.EncryptToString(lDBProcedureContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lDBProcedureFullPath), lSecurityModel.EncryptToString(lDBProcedureContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -261,11 +260,11 @@ namespace EVDARIA.DAL.DALOperations
         }
         public static void ExportDBProcedure(DBProcedure nDBProcedure, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
+            SecurityModel lSecurityModel = new SecurityModel();
             // The Solution/Procedure subfolders must already exist under nDirectory.
             string lDBProcedureFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, nDirectory, nDBProcedure.Solution, nDBProcedure.Procedure, CtnServerFormats.cDBProcedure);
             string lDBProcedureContent = BrileVikXMLParser.ToXElement<DBProcedure>(nDBProcedure).ToString();
-            File.WriteAllText(GetPathInside(nDirectory, lDBProcedureFullPath), lSaM.EncryptToString(lDBProcedureContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lDBProcedureFullPath), lSecurityModel.EncryptToString(lDBProcedureContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteDBProcedure(DBProcedure nDBProcedure)
         {
@@ -294,7 +293,7 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
+                    SecurityModel lSecurityModel = new SecurityModel();
                     string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     string lEVDARIARoutineFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, lSolutionsDirectory, nEVDARIARoutine.Solution, nEVDARIARoutine.Routine, CtnServerFormats.cEVDARIARoutine);
                     // Routines are serialized to JSON rather than XML, so the reader for this
@@ -302,7 +301,7 @@ namespace EVDARIA.DAL.DALOperations
                     string lEVDARIARoutineContent = BrileVikJsonParser.ToJObject<EVDARIARoutine>(nEVDARIARoutine).ToString();
                     // The content is encrypted with the default key, and any previous version of
                     // the routine is overwritten.
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lEVDARIARoutineFullPath), lSaM.EncryptToString(lEVDARIARoutineContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lEVDARIARoutineFullPath), lSecurityModel.EncryptToString(lEVDARIARoutineContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -313,13 +312,13 @@ namespace EVDARIA.DAL.DALOperations
         }
         public static void ExportEVDARIARoutine(EVDARIARoutine nEVDARIARoutine, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
+            SecurityModel lSecurityModel = new SecurityModel();
             // The Solution/Routine subfolders must already exist under nDirectory.
             string lEVDARIARoutineFullPath = string.Format(CtnServerElements.cPathDir_Dir_Dir_F, nDirectory, nEVDARIARoutine.Solution, nEVDARIARoutine.Routine, CtnServerFormats.cEVDARIARoutine);
             // This uses the same JSON form as the server copy. Only the key differs, since the
             // password replaces the default key.
             string lEVDARIARoutineContent = BrileVikJsonParser.ToJObject<EVDARIARoutine>(nEVDARIARoutine).ToString();
-            File.WriteAllText(GetPathInside(nDirectory, lEVDARIARoutineFullPath), lSaM.EncryptToString(lEVDARIARoutineContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lEVDARIARoutineFullPath), lSecurityModel.EncryptToString(lEVDARIARoutineContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteEVDARIARoutine(EVDARIARoutine nEVDARIARoutine)
         {
@@ -348,14 +347,14 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    SecurityModel lSaM = new SecurityModel();
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
+                    SecurityModel lSecurityModel = new SecurityModel();
+                    string lTasksDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
                     // Tasks are stored flat in the tasks folder, keyed by TaskName alone. Tasks from
                     // different solutions with equal names therefore share a file.
-                    string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
+                    string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lTasksDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
                     // Tasks are serialized to JSON and then encrypted with the default key.
                     string lTaskContent = BrileVikJsonParser.ToJObject<BrileVikTask>(nTask).ToString();
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lTaskFullPath), lSaM.EncryptToString(lTaskContent), Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lTasksDirectory, lTaskFullPath), lSecurityModel.EncryptToString(lTaskContent), Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -366,11 +365,11 @@ namespace EVDARIA.DAL.DALOperations
         }
         public static void ExportBrileVikTask(BrileVikTask nTask, string nDirectory, string nPassword)
         {
-            SecurityModel lSaM = new SecurityModel();
+            SecurityModel lSecurityModel = new SecurityModel();
             string lTaskFullPath = string.Format(CtnServerElements.cPath_F, nDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
             // The export is encrypted with nPassword.
             string lTaskContent = BrileVikJsonParser.ToJObject<BrileVikTask>(nTask).ToString();
-            File.WriteAllText(GetPathInside(nDirectory, lTaskFullPath), lSaM.EncryptToString(lTaskContent, nPassword), Encoding.UTF8);
+            File.WriteAllText(GetPathInside(nDirectory, lTaskFullPath), lSecurityModel.EncryptToString(lTaskContent, nPassword), Encoding.UTF8);
         }
         public static void DeleteBrileVikTask(BrileVikTask nTask)
         {
@@ -379,9 +378,9 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
-                    string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
-                    System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lTaskFullPath));
+                    string lTasksDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
+                    string lTaskFullPath = string.Format(CtnServerElements.cPath_F, lTasksDirectory, nTask.TaskName, CtnServerFormats.cBrileVikTask);
+                    System.IO.File.Delete(GetPathInside(lTasksDirectory, lTaskFullPath));
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -399,12 +398,12 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
+                    string lScriptsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
                     // Scripts are stored flat and keyed by ScriptName.
-                    string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
+                    string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lScriptsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
                     // The script text is written as it is, without going through SecurityModel. A
                     // null ScriptContent produces an empty file.
-                    File.WriteAllText(GetPathInside(lSolutionsDirectory, lEVDARIAScriptPath), nEvdariaScript.ScriptContent, Encoding.UTF8);
+                    File.WriteAllText(GetPathInside(lScriptsDirectory, lEVDARIAScriptPath), nEvdariaScript.ScriptContent, Encoding.UTF8);
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);
@@ -427,10 +426,10 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.NoConnection:
                     break;
                 case EVDARIAConnectionEnum.Local:
-                    string lSolutionsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
-                    string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lSolutionsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
+                    string lScriptsDirectory = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts);
+                    string lEVDARIAScriptPath = string.Format(CtnServerElements.cPath_F, lScriptsDirectory, nEvdariaScript.ScriptName, CtnServerFormats.cEVDARIAScript);
                     // Deleting an absent script file is silent.
-                    System.IO.File.Delete(GetPathInside(lSolutionsDirectory, lEVDARIAScriptPath));
+                    System.IO.File.Delete(GetPathInside(lScriptsDirectory, lEVDARIAScriptPath));
                     return;
                 case EVDARIAConnectionEnum.Network:
                     string lUri = CRUD.GetCallingWebMethodUri(MethodBase.GetCurrentMethod(), null);

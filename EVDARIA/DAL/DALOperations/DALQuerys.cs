@@ -114,41 +114,41 @@ namespace EVDARIA.DAL.DALOperations
                     String sTypeRUTToFind = typeof(EVDARIARoutine).ToString();
                     foreach (string s in directorios)
                     {
-                        KeyValueContainer rut = new KeyValueContainer { };
+                        KeyValueContainer solutionContainer = new KeyValueContainer { };
                         DirectoryInfo dinfo = new DirectoryInfo(s);
                         String keyValue = "Solution";
-                        rut.KeyValueContainerData.Key = keyValue;
-                        rut.KeyValueContainerData.Value = dinfo.Name;
+                        solutionContainer.KeyValueContainerData.Key = keyValue;
+                        solutionContainer.KeyValueContainerData.Value = dinfo.Name;
                         //Contenedor de SAP
                         //--------------------------------------------------------------
-                        String[] files1 = Directory.GetFiles(@s, string.Format("*{0}*", DCransRFC()));
+                        String[] files1 = Directory.GetFiles(@s, string.Format("*{0}*", CtnServerFormats.cSapRfc));
                         foreach (string s1 in files1)
                         {
                             // GetFileNameWithoutExtension removes only the last extension, so any
                             // other part of the suffix stays in the listed name.
                             KeyValueItem kvi = new KeyValueItem { Key = sTypeSAPToFind, Value = Path.GetFileNameWithoutExtension(s1) };
-                            rut.KeyValueItems.Add(kvi);
+                            solutionContainer.KeyValueItems.Add(kvi);
                         }
                         //--------------------------------------------------------------
                         //Contenedor de DBP
                         //--------------------------------------------------------------
-                        String[] files2 = Directory.GetFiles(@s, string.Format("*{0}*", DransSPGB()));
+                        String[] files2 = Directory.GetFiles(@s, string.Format("*{0}*", CtnServerFormats.cDBProcedure));
                         foreach (string s2 in files2)
                         {
                             KeyValueItem kvi = new KeyValueItem { Key = sTypeDBPToFind, Value = Path.GetFileNameWithoutExtension(s2) };
-                            rut.KeyValueItems.Add(kvi);
+                            solutionContainer.KeyValueItems.Add(kvi);
                         }
                         //--------------------------------------------------------------
                         //Contenedor de Rutinas
                         //--------------------------------------------------------------
-                        String[] files3 = Directory.GetFiles(@s, string.Format("*{0}*", DransRLTN()));
+                        String[] files3 = Directory.GetFiles(@s, string.Format("*{0}*", CtnServerFormats.cEVDARIARoutine));
                         foreach (string s3 in files3)
                         {
                             KeyValueItem kvi = new KeyValueItem { Key = sTypeRUTToFind, Value = Path.GetFileNameWithoutExtension(s3) };
-                            rut.KeyValueItems.Add(kvi);
+                            solutionContainer.KeyValueItems.Add(kvi);
                         }
                         //--------------------------------------------------------------
-                        res.Containers.Add(rut);
+                        res.Containers.Add(solutionContainer);
                     }
                     break;
                 default:
@@ -173,14 +173,14 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.Local:
                     String keyValueSAP = typeof(SapConnectionConfig).ToString();
-                    string[] filesConnectionSAP = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", DCann()));
+                    string[] filesConnectionSAP = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", CtnServerFormats.cSapConnConfig));
                     foreach (string s1 in filesConnectionSAP)
                     {
                         KeyValueItem kvi = new KeyValueItem { Key = keyValueSAP, Value = Path.GetFileNameWithoutExtension(s1) };
                         directorioConexiones.KeyValueItems.Add(kvi);
                     }
                     String keyValueDB = typeof(DBConnectionConfig).ToString();
-                    string[] filesConnectionDB = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", DCscnn()));
+                    string[] filesConnectionDB = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections), string.Format("*{0}*", CtnServerFormats.cDBConnConfig));
                     foreach (string s1 in filesConnectionDB)
                     {
                         KeyValueItem kvi = new KeyValueItem { Key = keyValueDB, Value = Path.GetFileNameWithoutExtension(s1) };
@@ -208,10 +208,9 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.Local:
                     String keyValue = typeof(BrileVikTask).ToString();
-                    string[] filesTasks = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
+                    string[] filesTasks = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", CtnServerFormats.cBrileVikTask));
                     foreach (string fil in filesTasks)
                     {
-                        var f = new FileInfo(fil);
                         KeyValueItem kvi = new KeyValueItem { Key = keyValue, Value = Path.GetFileNameWithoutExtension(fil) };
                         tasks.KeyValueItems.Add(kvi);
                     }
@@ -236,10 +235,9 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.Local:
                     String keyValue = typeof(EVDARIAScript).ToString();
-                    string[] filesScripts = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", DSCrts()));
+                    string[] filesScripts = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", CtnServerFormats.cEVDARIAScript));
                     foreach (string fil in filesScripts)
                     {
-                        var f = new FileInfo(fil);
                         KeyValueItem kvi = new KeyValueItem { Key = keyValue, Value = Path.GetFileNameWithoutExtension(fil) };
                         scripts.KeyValueItems.Add(kvi);
                     }
@@ -264,7 +262,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de conexiones
                     String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, DCann())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, CtnServerFormats.cSapConnConfig)));
                     //Transformar a SapConnectionConfig
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<SapConnectionConfig>();
                     break;
@@ -288,7 +286,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de conexiones
                     String cnnPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Connections);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, DCscnn())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(cnnPath, String.Format("{0}{1}", key, CtnServerFormats.cDBConnConfig)));
                     //Transformar a DBConnectionConfig
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<DBConnectionConfig>();
                     break;
@@ -313,7 +311,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de RFCs
-                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DCransRFC()));
+                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", CtnServerFormats.cSapRfc));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -344,7 +342,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, rfc, DCransRFC())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, rfc, CtnServerFormats.cSapRfc)));
                     //Transformar a SapRfc
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<SapRfc>();
                     break;
@@ -369,7 +367,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de procedimientos
-                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DransSPGB()));
+                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", CtnServerFormats.cDBProcedure));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -400,7 +398,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, procedure, DransSPGB())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, procedure, CtnServerFormats.cDBProcedure)));
                     //Transformar a DBProcedure
                     res = XElement.Parse(security.Decrypt(fileContent)).FromXElement<DBProcedure>();
                     break;
@@ -425,7 +423,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = RutaEnCarpeta(EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions), solution);
                     //Obtiene todos los archivos de rutinas
-                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", DransRLTN()));
+                    string[] files = Directory.GetFiles(@solutionPath, string.Format("*{0}*", CtnServerFormats.cEVDARIARoutine));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -456,7 +454,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de solucion
                     String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Solutions);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, routine, DransRLTN())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}/{1}{2}", solution, routine, CtnServerFormats.cEVDARIARoutine)));
                     //Transformar a EVDARIARoutine
                     res = JObject.Parse(security.Decrypt(fileContent)).FromJObject<EVDARIARoutine>();
                     break;
@@ -480,7 +478,7 @@ namespace EVDARIA.DAL.DALOperations
                     SecurityModel security = new SecurityModel();
 
                     //Obtiene todos los archivos de tareas
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", CtnServerFormats.cBrileVikTask));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -510,7 +508,7 @@ namespace EVDARIA.DAL.DALOperations
                     SecurityModel security = new SecurityModel();
 
                     //Obtiene todos los archivos de tareas
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", DCskTsks()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks), string.Format("*{0}*", CtnServerFormats.cBrileVikTask));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
@@ -546,7 +544,7 @@ namespace EVDARIA.DAL.DALOperations
                     //Path de tareas
                     String solutionPath = EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Tasks);
                     //Se lee en memoria el contenido del archivo encriptado
-                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}{1}", task, DCskTsks())));
+                    String fileContent = File.ReadAllText(RutaEnCarpeta(solutionPath, String.Format("{0}{1}", task, CtnServerFormats.cBrileVikTask)));
                     //Se desencripta el contenido
                     res = JObject.Parse(security.Decrypt(fileContent)).FromJObject<BrileVikTask>();
                     break;
@@ -567,13 +565,13 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.Local:
                     // Script files are read as plain text, with no decryption. The name is the
                     // file name minus its last extension.
-                    String[] tciscripts = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", DSCrts()));
-                    foreach (string s in tciscripts)
+                    String[] scriptFiles = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Scripts), string.Format("*{0}*", CtnServerFormats.cEVDARIAScript));
+                    foreach (string s in scriptFiles)
                     {
-                        EVDARIAScript tcis = new EVDARIAScript();
-                        tcis.ScriptName = Path.GetFileNameWithoutExtension(s);
-                        tcis.ScriptContent = File.ReadAllText(s);
-                        res.Add(tcis);
+                        EVDARIAScript script = new EVDARIAScript();
+                        script.ScriptName = Path.GetFileNameWithoutExtension(s);
+                        script.ScriptContent = File.ReadAllText(s);
+                        res.Add(script);
                     }
                     break;
                 default:
@@ -595,7 +593,7 @@ namespace EVDARIA.DAL.DALOperations
                     res.ScriptName = script;
                     // The content is read as plain text. The name is stored as it was passed in,
                     // not taken from the file.
-                    res.ScriptContent = File.ReadAllText(RutaEnCarpeta(DirectoryString, string.Format("{0}{1}", script, DSCrts())));
+                    res.ScriptContent = File.ReadAllText(RutaEnCarpeta(DirectoryString, string.Format("{0}{1}", script, CtnServerFormats.cEVDARIAScript)));
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { script });
@@ -614,7 +612,7 @@ namespace EVDARIA.DAL.DALOperations
             {
                 case EVDARIAConnectionEnum.Local:
                     //Obtiene todos los archivos de datos generales
-                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), string.Format("*{0}*", ECDATAE()));
+                    string[] files = Directory.GetFiles(@EVDARIAServerDataConfig.GetEVDARIAPath(EVDARIAServerDataConfig.EVDARIAPathEnum.Data), string.Format("*{0}*", CtnServerFormats.cGeneralDataValue));
                     foreach (string fil in files)
                     {
                         //Se lee en memoria el contenido de cada archivo
