@@ -14,16 +14,7 @@ using System.Globalization;
 
 namespace EVDARIA.ServerCore
 {
-    using System.Text;
-    using System.Drawing.Imaging;
-    using System.Security.Cryptography;
-    using System.IO;
-    using System;
-    using Microsoft.Win32;
-    using System.Collections.Generic;
-    using EVDARIA.Core;
     using System.Xml.Linq;
-    using GalreRel;
 
     public class EVDARIAServerDataConfig 
     { 
@@ -234,12 +225,12 @@ namespace EVDARIA.ServerCore
             // existing installation.
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
 
-            DirectoryInfo solDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirSoluciones));
-            DirectoryInfo conDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirConexiones));
-            DirectoryInfo taskDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirTareas));
-            DirectoryInfo userDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirUsuarios));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirSoluciones));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirConexiones));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirTareas));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirUsuarios));
             Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _directorioDatos));
-            DirectoryInfo scriptsDir = Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirScripts));
+            Directory.CreateDirectory(string.Format(@"{0}/{1}", princRet.ToString(), _dirScripts));
         }
 
         #region Correos Electrónicos
@@ -315,10 +306,10 @@ namespace EVDARIA.ServerCore
         public static void DeleteServerUser(BrileVikUser nUser)
         {
             var princRet = GetRegistryKeyValue(EVDARIARegKeyEnum.PrincipalPath);
-            string userfiles = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", "").Replace("/", ""));
-            if (File.Exists(userfiles))
+            string userfile = string.Format(@"{0}/{1}/{2}.xml", princRet.ToString(), _dirUsuarios, nUser.Username.Replace(@"\", "").Replace("/", ""));
+            if (File.Exists(userfile))
             {
-                File.Delete(userfiles);
+                File.Delete(userfile);
             }
         }
 

@@ -4,11 +4,8 @@ namespace EVDARIA.ServerCore
     public partial class LangRef
     {
         /// <summary>
-        /// Each property in this part of the class is a plain pass-through to one textNNN field,
-        /// with no check, trimming or fallback, so a caller reads back exactly what was last
-        /// stored. The field numbers run in step with declaration order, from text502 here to
-        /// text584 at the end. A new entry has to take a field number that no other property
-        /// already uses, or two screen texts will overwrite each other.
+        /// Each property in this part of the class is a plain pass-through to one field, with no
+        /// check, trimming or fallback, so a caller reads back exactly what was last stored.
         /// </summary>
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_gvParameters_cParameterType
         {
@@ -17,14 +14,14 @@ namespace EVDARIA.ServerCore
             // putting it on a control.
             get
             {
-                return text502;
+                return edicionTaskGvParametersCParameterType;
             }
             // The setter accepts any string, including null and the empty string. Nothing else in
             // this part of the class changes when a text is replaced, so a screen that is already
             // open keeps its old caption until it reads the property again.
             set
             {
-                text502 = value;
+                edicionTaskGvParametersCParameterType = value;
             }
         }
         /// <summary>
@@ -36,33 +33,33 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text503;
+                return edicionTaskGvParametersCParameterValue;
             }
             set
             {
-                text503 = value;
+                edicionTaskGvParametersCParameterValue = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtLoadMessage
         {
             get
             {
-                return text504;
+                return edicionTaskTxtLoadMessage;
             }
             set
             {
-                text504 = value;
+                edicionTaskTxtLoadMessage = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtLoadInfo
         {
             get
             {
-                return text505;
+                return edicionTaskTxtLoadInfo;
             }
             set
             {
-                text505 = value;
+                edicionTaskTxtLoadInfo = value;
             }
         }
         /// <summary>
@@ -74,55 +71,55 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text506;
+                return edicionTaskTxtAskDelete;
             }
             set
             {
-                text506 = value;
+                edicionTaskTxtAskDelete = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtTaskDeleted
         {
             get
             {
-                return text507;
+                return edicionTaskTxtTaskDeleted;
             }
             set
             {
-                text507 = value;
+                edicionTaskTxtTaskDeleted = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtErrorDelete
         {
             get
             {
-                return text508;
+                return edicionTaskTxtErrorDelete;
             }
             set
             {
-                text508 = value;
+                edicionTaskTxtErrorDelete = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtAskSave
         {
             get
             {
-                return text509;
+                return edicionTaskTxtAskSave;
             }
             set
             {
-                text509 = value;
+                edicionTaskTxtAskSave = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtErrorSave
         {
             get
             {
-                return text510;
+                return edicionTaskTxtErrorSave;
             }
             set
             {
-                text510 = value;
+                edicionTaskTxtErrorSave = value;
             }
         }
         /// <summary>
@@ -134,66 +131,66 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text511;
+                return edicionTaskTxtContinuallyMsg;
             }
             set
             {
-                text511 = value;
+                edicionTaskTxtContinuallyMsg = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtDaylyMsg
         {
             get
             {
-                return text512;
+                return edicionTaskTxtDaylyMsg;
             }
             set
             {
-                text512 = value;
+                edicionTaskTxtDaylyMsg = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtScheduledMsg
         {
             get
             {
-                return text513;
+                return edicionTaskTxtScheduledMsg;
             }
             set
             {
-                text513 = value;
+                edicionTaskTxtScheduledMsg = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtErrorSelectElement
         {
             get
             {
-                return text514;
+                return edicionTaskTxtErrorSelectElement;
             }
             set
             {
-                text514 = value;
+                edicionTaskTxtErrorSelectElement = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtNewTask
         {
             get
             {
-                return text515;
+                return edicionTaskTxtNewTask;
             }
             set
             {
-                text515 = value;
+                edicionTaskTxtNewTask = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtEditTask
         {
             get
             {
-                return text516;
+                return edicionTaskTxtEditTask;
             }
             set
             {
-                text516 = value;
+                edicionTaskTxtEditTask = value;
             }
         }
         /// <summary>
@@ -204,115 +201,114 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text517;
+                return edicionTaskTxtReqCon;
             }
             set
             {
-                text517 = value;
+                edicionTaskTxtReqCon = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtInvalidCon
         {
             get
             {
-                return text518;
+                return edicionTaskTxtInvalidCon;
             }
             set
             {
-                text518 = value;
+                edicionTaskTxtInvalidCon = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FEdicionTask_txtCheckThis
         {
             get
             {
-                return text519;
+                return edicionTaskTxtCheckThis;
             }
             set
             {
-                text519 = value;
+                edicionTaskTxtCheckThis = value;
             }
         }
         /// <summary>
-        /// Here the FExecuteCommand form's own entry begins, with its own field range from text520
-        /// onward. It shares no fields with the FEdicionTask entries, even where the column names
-        /// match.
+        /// Here the FExecuteCommand form's own entry begins. It shares no fields with the
+        /// FEdicionTask entries, even where the column names match.
         /// </summary>
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_FExecuteCommand
         {
             get
             {
-                return text520;
+                return executeCommandForm;
             }
             set
             {
-                text520 = value;
+                executeCommandForm = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripLabel1
         {
             get
             {
-                return text521;
+                return executeCommandToolStripLabel1;
             }
             set
             {
-                text521 = value;
+                executeCommandToolStripLabel1 = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripBtnCommand
         {
             get
             {
-                return text522;
+                return executeCommandToolStripBtnCommand;
             }
             set
             {
-                text522 = value;
+                executeCommandToolStripBtnCommand = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripBtnVariant
         {
             get
             {
-                return text523;
+                return executeCommandToolStripBtnVariant;
             }
             set
             {
-                text523 = value;
+                executeCommandToolStripBtnVariant = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripButtonExecute
         {
             get
             {
-                return text524;
+                return executeCommandToolStripButtonExecute;
             }
             set
             {
-                text524 = value;
+                executeCommandToolStripButtonExecute = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripDropDownButton1
         {
             get
             {
-                return text525;
+                return executeCommandToolStripDropDownButton1;
             }
             set
             {
-                text525 = value;
+                executeCommandToolStripDropDownButton1 = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_guardarVarianteToolStripMenuItem
         {
             get
             {
-                return text526;
+                return executeCommandGuardarVarianteToolStripMenuItem;
             }
             set
             {
-                text526 = value;
+                executeCommandGuardarVarianteToolStripMenuItem = value;
             }
         }
         /// <summary>
@@ -324,162 +320,163 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text527;
+                return executeCommandCódigoCToolStripMenuItem;
             }
             set
             {
-                text527 = value;
+                executeCommandCódigoCToolStripMenuItem = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_códigoSQLToolStripMenuItem
         {
             get
             {
-                return text528;
+                return executeCommandCódigoSQLToolStripMenuItem;
             }
             set
             {
-                text528 = value;
+                executeCommandCódigoSQLToolStripMenuItem = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_agregarOrigenDeDatosToolStripMenuItem
         {
             get
             {
-                return text529;
+                return executeCommandAgregarOrigenDeDatosToolStripMenuItem;
             }
             set
             {
-                text529 = value;
+                executeCommandAgregarOrigenDeDatosToolStripMenuItem = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_tabPageConfig
         {
             get
             {
-                return text530;
+                return executeCommandTabPageConfig;
             }
             set
             {
-                text530 = value;
+                executeCommandTabPageConfig = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBoxCons
         {
             get
             {
-                return text531;
+                return executeCommandGroupBoxCons;
             }
             set
             {
-                text531 = value;
+                executeCommandGroupBoxCons = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBoxParams
         {
             get
             {
-                return text532;
+                return executeCommandGroupBoxParams;
             }
             set
             {
-                text532 = value;
+                executeCommandGroupBoxParams = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_gvParameters_cParameterName
         {
             get
             {
-                return text533;
+                return executeCommandGvParametersCParameterName;
             }
             set
             {
-                text533 = value;
+                executeCommandGvParametersCParameterName = value;
             }
         }
         /// <summary>
         /// cTipoParametro and cParameterType are separate properties backed by separate fields,
-        /// text534 and text535. Setting one does not change the other.
+        /// executeCommandGvParametersCTipoParametro and executeCommandGvParametersCParameterType.
+        /// Setting one does not change the other.
         /// </summary>
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_gvParameters_cTipoParametro
         {
             get
             {
-                return text534;
+                return executeCommandGvParametersCTipoParametro;
             }
             set
             {
-                text534 = value;
+                executeCommandGvParametersCTipoParametro = value;
             }
         }
         /// <summary>
         /// This column name also appears under FEdicionTask, but that copy reads a different field,
-        /// text502. Each form has to be translated on its own.
+        /// edicionTaskGvParametersCParameterType. Each form has to be translated on its own.
         /// </summary>
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_gvParameters_cParameterType
         {
             get
             {
-                return text535;
+                return executeCommandGvParametersCParameterType;
             }
             set
             {
-                text535 = value;
+                executeCommandGvParametersCParameterType = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_gvParameters_cParameterValue
         {
             get
             {
-                return text536;
+                return executeCommandGvParametersCParameterValue;
             }
             set
             {
-                text536 = value;
+                executeCommandGvParametersCParameterValue = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBox2
         {
             get
             {
-                return text537;
+                return executeCommandGroupBox2;
             }
             set
             {
-                text537 = value;
+                executeCommandGroupBox2 = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripLabelAddDs
         {
             get
             {
-                return text538;
+                return executeCommandToolStripLabelAddDs;
             }
             set
             {
-                text538 = value;
+                executeCommandToolStripLabelAddDs = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripButtonAddDs
         {
             get
             {
-                return text539;
+                return executeCommandToolStripButtonAddDs;
             }
             set
             {
-                text539 = value;
+                executeCommandToolStripButtonAddDs = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripButtonImport
         {
             get
             {
-                return text540;
+                return executeCommandToolStripButtonImport;
             }
             set
             {
-                text540 = value;
+                executeCommandToolStripButtonImport = value;
             }
         }
         /// <summary>
@@ -490,143 +487,143 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text541;
+                return executeCommandDataGridViewDSCEliminar;
             }
             set
             {
-                text541 = value;
+                executeCommandDataGridViewDSCEliminar = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewDS_cDatasource
         {
             get
             {
-                return text542;
+                return executeCommandDataGridViewDSCDatasource;
             }
             set
             {
-                text542 = value;
+                executeCommandDataGridViewDSCDatasource = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewDS_cTamanio
         {
             get
             {
-                return text543;
+                return executeCommandDataGridViewDSCTamanio;
             }
             set
             {
-                text543 = value;
+                executeCommandDataGridViewDSCTamanio = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewDS_cSetDatasource
         {
             get
             {
-                return text544;
+                return executeCommandDataGridViewDSCSetDatasource;
             }
             set
             {
-                text544 = value;
+                executeCommandDataGridViewDSCSetDatasource = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewDS_cVisualizar
         {
             get
             {
-                return text545;
+                return executeCommandDataGridViewDSCVisualizar;
             }
             set
             {
-                text545 = value;
+                executeCommandDataGridViewDSCVisualizar = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_tabPageResults
         {
             get
             {
-                return text546;
+                return executeCommandTabPageResults;
             }
             set
             {
-                text546 = value;
+                executeCommandTabPageResults = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBoxParametros
         {
             get
             {
-                return text547;
+                return executeCommandGroupBoxParametros;
             }
             set
             {
-                text547 = value;
+                executeCommandGroupBoxParametros = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewParameters_cKey
         {
             get
             {
-                return text548;
+                return executeCommandDataGridViewParametersCKey;
             }
             set
             {
-                text548 = value;
+                executeCommandDataGridViewParametersCKey = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_dataGridViewParameters_cValue
         {
             get
             {
-                return text549;
+                return executeCommandDataGridViewParametersCValue;
             }
             set
             {
-                text549 = value;
+                executeCommandDataGridViewParametersCValue = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBoxTablas
         {
             get
             {
-                return text550;
+                return executeCommandGroupBoxTablas;
             }
             set
             {
-                text550 = value;
+                executeCommandGroupBoxTablas = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_groupBox1
         {
             get
             {
-                return text551;
+                return executeCommandGroupBox1;
             }
             set
             {
-                text551 = value;
+                executeCommandGroupBox1 = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripButtonSaveLog
         {
             get
             {
-                return text552;
+                return executeCommandToolStripButtonSaveLog;
             }
             set
             {
-                text552 = value;
+                executeCommandToolStripButtonSaveLog = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_tabPageTableView
         {
             get
             {
-                return text553;
+                return executeCommandTabPageTableView;
             }
             set
             {
-                text553 = value;
+                executeCommandTabPageTableView = value;
             }
         }
         /// <summary>
@@ -638,154 +635,154 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text554;
+                return executeCommandToolStripStatusLabelTotalRegistros;
             }
             set
             {
-                text554 = value;
+                executeCommandToolStripStatusLabelTotalRegistros = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_toolStripStatusLabelInfo
         {
             get
             {
-                return text555;
+                return executeCommandToolStripStatusLabelInfo;
             }
             set
             {
-                text555 = value;
+                executeCommandToolStripStatusLabelInfo = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtLoadMessage
         {
             get
             {
-                return text556;
+                return executeCommandTxtLoadMessage;
             }
             set
             {
-                text556 = value;
+                executeCommandTxtLoadMessage = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorLoadInfo
         {
             get
             {
-                return text557;
+                return executeCommandTxtErrorLoadInfo;
             }
             set
             {
-                text557 = value;
+                executeCommandTxtErrorLoadInfo = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtExecuteError
         {
             get
             {
-                return text558;
+                return executeCommandTxtExecuteError;
             }
             set
             {
-                text558 = value;
+                executeCommandTxtExecuteError = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorSelectElement
         {
             get
             {
-                return text559;
+                return executeCommandTxtErrorSelectElement;
             }
             set
             {
-                text559 = value;
+                executeCommandTxtErrorSelectElement = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorGenerateLog
         {
             get
             {
-                return text560;
+                return executeCommandTxtErrorGenerateLog;
             }
             set
             {
-                text560 = value;
+                executeCommandTxtErrorGenerateLog = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorGetDataSource
         {
             get
             {
-                return text561;
+                return executeCommandTxtErrorGetDataSource;
             }
             set
             {
-                text561 = value;
+                executeCommandTxtErrorGetDataSource = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorLoadVariante
         {
             get
             {
-                return text562;
+                return executeCommandTxtErrorLoadVariante;
             }
             set
             {
-                text562 = value;
+                executeCommandTxtErrorLoadVariante = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorSaveVariante
         {
             get
             {
-                return text563;
+                return executeCommandTxtErrorSaveVariante;
             }
             set
             {
-                text563 = value;
+                executeCommandTxtErrorSaveVariante = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorGenerateScript
         {
             get
             {
-                return text564;
+                return executeCommandTxtErrorGenerateScript;
             }
             set
             {
-                text564 = value;
+                executeCommandTxtErrorGenerateScript = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtDataSourceAdded
         {
             get
             {
-                return text565;
+                return executeCommandTxtDataSourceAdded;
             }
             set
             {
-                text565 = value;
+                executeCommandTxtDataSourceAdded = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtDataSourceExist
         {
             get
             {
-                return text566;
+                return executeCommandTxtDataSourceExist;
             }
             set
             {
-                text566 = value;
+                executeCommandTxtDataSourceExist = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorAddDataSource
         {
             get
             {
-                return text567;
+                return executeCommandTxtErrorAddDataSource;
             }
             set
             {
-                text567 = value;
+                executeCommandTxtErrorAddDataSource = value;
             }
         }
         /// <summary>
@@ -797,132 +794,132 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text568;
+                return executeCommandTxtInfoProcRFC;
             }
             set
             {
-                text568 = value;
+                executeCommandTxtInfoProcRFC = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtInfoProcDBProc
         {
             get
             {
-                return text569;
+                return executeCommandTxtInfoProcDBProc;
             }
             set
             {
-                text569 = value;
+                executeCommandTxtInfoProcDBProc = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtInfoProcRout
         {
             get
             {
-                return text570;
+                return executeCommandTxtInfoProcRout;
             }
             set
             {
-                text570 = value;
+                executeCommandTxtInfoProcRout = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcRFCStarted
         {
             get
             {
-                return text571;
+                return executeCommandTxtProcRFCStarted;
             }
             set
             {
-                text571 = value;
+                executeCommandTxtProcRFCStarted = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcRFCFinished
         {
             get
             {
-                return text572;
+                return executeCommandTxtProcRFCFinished;
             }
             set
             {
-                text572 = value;
+                executeCommandTxtProcRFCFinished = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorProcRFC
         {
             get
             {
-                return text573;
+                return executeCommandTxtErrorProcRFC;
             }
             set
             {
-                text573 = value;
+                executeCommandTxtErrorProcRFC = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcDBStarted
         {
             get
             {
-                return text574;
+                return executeCommandTxtProcDBStarted;
             }
             set
             {
-                text574 = value;
+                executeCommandTxtProcDBStarted = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcDBFinished
         {
             get
             {
-                return text575;
+                return executeCommandTxtProcDBFinished;
             }
             set
             {
-                text575 = value;
+                executeCommandTxtProcDBFinished = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorProcDBProc
         {
             get
             {
-                return text576;
+                return executeCommandTxtErrorProcDBProc;
             }
             set
             {
-                text576 = value;
+                executeCommandTxtErrorProcDBProc = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcRoutStarted
         {
             get
             {
-                return text577;
+                return executeCommandTxtProcRoutStarted;
             }
             set
             {
-                text577 = value;
+                executeCommandTxtProcRoutStarted = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtProcRoutFinished
         {
             get
             {
-                return text578;
+                return executeCommandTxtProcRoutFinished;
             }
             set
             {
-                text578 = value;
+                executeCommandTxtProcRoutFinished = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorProcRout
         {
             get
             {
-                return text579;
+                return executeCommandTxtErrorProcRout;
             }
             set
             {
-                text579 = value;
+                executeCommandTxtErrorProcRout = value;
             }
         }
         /// <summary>
@@ -933,59 +930,55 @@ namespace EVDARIA.ServerCore
         {
             get
             {
-                return text580;
+                return executeCommandTxtProcFinished;
             }
             set
             {
-                text580 = value;
+                executeCommandTxtProcFinished = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtErrorProc
         {
             get
             {
-                return text581;
+                return executeCommandTxtErrorProc;
             }
             set
             {
-                text581 = value;
+                executeCommandTxtErrorProc = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtRegs
         {
             get
             {
-                return text582;
+                return executeCommandTxtRegs;
             }
             set
             {
-                text582 = value;
+                executeCommandTxtRegs = value;
             }
         }
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtCommand
         {
             get
             {
-                return text583;
+                return executeCommandTxtCommand;
             }
             set
             {
-                text583 = value;
+                executeCommandTxtCommand = value;
             }
         }
-        /// <summary>
-        /// This is the last entry in this part of the class. The next free field number after it is
-        /// text585.
-        /// </summary>
         public string EVDARIAManager_EVDARIAEdition_FExecuteCommand_txtSelSolution
         {
             get
             {
-                return text584;
+                return executeCommandTxtSelSolution;
             }
             set
             {
-                text584 = value;
+                executeCommandTxtSelSolution = value;
             }
         }
 

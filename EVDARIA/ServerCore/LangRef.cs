@@ -230,52 +230,43 @@ namespace EVDARIA.ServerCore
         private string systemConfigTxtErrorExecutionServs;
         private string systemConfigTxtDBConSaved;
         private string systemConfigTxtErrorSetDBCon;
-        /// <summary>
-        /// The slots from text216 to text252 are numbered, not named. Their meaning comes only from
-        /// whatever assigns and reads them, so a renumbering has to change every place that refers
-        /// to a slot.
-        /// </summary>
-        private string text216;
-        private string text217;
-        private string text218;
-        private string text219;
-        private string text220;
-        private string text221;
-        private string text222;
-        private string text223;
-        private string text224;
-        private string text225;
-        private string text226;
-        private string text227;
-        private string text228;
-        private string text229;
-        private string text230;
-        private string text231;
-        private string text232;
-        private string text233;
-        private string text234;
-        private string text235;
-        private string text236;
-        private string text237;
-        private string text238;
-        private string text239;
-        private string text240;
-        private string text241;
-        private string text242;
-        private string text243;
-        private string text244;
-        private string text245;
-        private string text246;
-        private string text247;
-        private string text248;
-        private string text249;
-        private string text250;
-        private string text251;
-        private string text252;
-        /// <summary>
-        /// This is where the named slots start again, after the numbered run. The numbers above are
-        /// not a count of the named fields and do not line up with them.
-        /// </summary>
+        private string transportsForm;
+        private string transportsTabPage1;
+        private string transportsTabPage2;
+        private string transportsToolStripButtonPrepareTransport;
+        private string transportsTreeViewServerCompsSourceNodeRoot;
+        private string transportsTreeViewServerCompsSourceNodeSolutions;
+        private string transportsTreeViewServerCompsSourceNodeCons;
+        private string transportsTreeViewServerCompsSourceNodeTasks;
+        private string transportsTreeViewServerCompsSourceNodeScripts;
+        private string transportsToolStripButtonSetSource;
+        private string transportsToolStripLabelSource;
+        private string transportsTreeViewServerCompsDestinyNodeRoot;
+        private string transportsTreeViewServerCompsDestinyNodeSolutions;
+        private string transportsTreeViewServerCompsDestinyNodeCons;
+        private string transportsTreeViewServerCompsDestinyNodeTasks;
+        private string transportsTreeViewServerCompsDestinyNodeScripts;
+        private string transportsToolStripButtonSetDestiny;
+        private string transportsToolStripLabelDestiny;
+        private string transportsToolStripButtonTransport;
+        private string transportsDataGridViewCompsCName;
+        private string transportsDataGridViewCompsCType;
+        private string transportsTxtLoadMessage;
+        private string transportsTxtSelectDestiny;
+        private string transportsTxtAskTransport;
+        private string transportsTxtTransportSuccess;
+        private string transportsTxtLblInfo1;
+        private string transportsTxtLblInfo2;
+        private string transportsTxtSourceWName;
+        private string transportsTxtSource;
+        private string transportsTxtDestWName;
+        private string transportsTxtDest;
+        private string transportsTxtServer;
+        private string transportsTxtRFCsSAP;
+        private string transportsTxtDBProcs;
+        private string transportsTxtRoutines;
+        private string transportsTxtSapCons;
+        private string transportsTxtSqlCons;
         private string codeCSharpFormTitle;
         private string codeCSharpDownloadLabelText;
         private string codeCSharpGroupBox2Title;
@@ -525,93 +516,89 @@ namespace EVDARIA.ServerCore
         private string taskTabPage2;
         private string taskParamNameColumn;
         private string taskParamTypeColumn;
-        /// <summary>
-        /// The second numbered run, text502 to text584, sits between the task form fields and the
-        /// connection texts. Its range does not continue from the first run.
-        /// </summary>
-        private string text502;
-        private string text503;
-        private string text504;
-        private string text505;
-        private string text506;
-        private string text507;
-        private string text508;
-        private string text509;
-        private string text510;
-        private string text511;
-        private string text512;
-        private string text513;
-        private string text514;
-        private string text515;
-        private string text516;
-        private string text517;
-        private string text518;
-        private string text519;
-        private string text520;
-        private string text521;
-        private string text522;
-        private string text523;
-        private string text524;
-        private string text525;
-        private string text526;
-        private string text527;
-        private string text528;
-        private string text529;
-        private string text530;
-        private string text531;
-        private string text532;
-        private string text533;
-        private string text534;
-        private string text535;
-        private string text536;
-        private string text537;
-        private string text538;
-        private string text539;
-        private string text540;
-        private string text541;
-        private string text542;
-        private string text543;
-        private string text544;
-        private string text545;
-        private string text546;
-        private string text547;
-        private string text548;
-        private string text549;
-        private string text550;
-        private string text551;
-        private string text552;
-        private string text553;
-        private string text554;
-        private string text555;
-        private string text556;
-        private string text557;
-        private string text558;
-        private string text559;
-        private string text560;
-        private string text561;
-        private string text562;
-        private string text563;
-        private string text564;
-        private string text565;
-        private string text566;
-        private string text567;
-        private string text568;
-        private string text569;
-        private string text570;
-        private string text571;
-        private string text572;
-        private string text573;
-        private string text574;
-        private string text575;
-        private string text576;
-        private string text577;
-        private string text578;
-        private string text579;
-        private string text580;
-        private string text581;
-        private string text582;
-        private string text583;
-        private string text584;
+        private string edicionTaskGvParametersCParameterType;
+        private string edicionTaskGvParametersCParameterValue;
+        private string edicionTaskTxtLoadMessage;
+        private string edicionTaskTxtLoadInfo;
+        private string edicionTaskTxtAskDelete;
+        private string edicionTaskTxtTaskDeleted;
+        private string edicionTaskTxtErrorDelete;
+        private string edicionTaskTxtAskSave;
+        private string edicionTaskTxtErrorSave;
+        private string edicionTaskTxtContinuallyMsg;
+        private string edicionTaskTxtDaylyMsg;
+        private string edicionTaskTxtScheduledMsg;
+        private string edicionTaskTxtErrorSelectElement;
+        private string edicionTaskTxtNewTask;
+        private string edicionTaskTxtEditTask;
+        private string edicionTaskTxtReqCon;
+        private string edicionTaskTxtInvalidCon;
+        private string edicionTaskTxtCheckThis;
+        private string executeCommandForm;
+        private string executeCommandToolStripLabel1;
+        private string executeCommandToolStripBtnCommand;
+        private string executeCommandToolStripBtnVariant;
+        private string executeCommandToolStripButtonExecute;
+        private string executeCommandToolStripDropDownButton1;
+        private string executeCommandGuardarVarianteToolStripMenuItem;
+        private string executeCommandCódigoCToolStripMenuItem;
+        private string executeCommandCódigoSQLToolStripMenuItem;
+        private string executeCommandAgregarOrigenDeDatosToolStripMenuItem;
+        private string executeCommandTabPageConfig;
+        private string executeCommandGroupBoxCons;
+        private string executeCommandGroupBoxParams;
+        private string executeCommandGvParametersCParameterName;
+        private string executeCommandGvParametersCTipoParametro;
+        private string executeCommandGvParametersCParameterType;
+        private string executeCommandGvParametersCParameterValue;
+        private string executeCommandGroupBox2;
+        private string executeCommandToolStripLabelAddDs;
+        private string executeCommandToolStripButtonAddDs;
+        private string executeCommandToolStripButtonImport;
+        private string executeCommandDataGridViewDSCEliminar;
+        private string executeCommandDataGridViewDSCDatasource;
+        private string executeCommandDataGridViewDSCTamanio;
+        private string executeCommandDataGridViewDSCSetDatasource;
+        private string executeCommandDataGridViewDSCVisualizar;
+        private string executeCommandTabPageResults;
+        private string executeCommandGroupBoxParametros;
+        private string executeCommandDataGridViewParametersCKey;
+        private string executeCommandDataGridViewParametersCValue;
+        private string executeCommandGroupBoxTablas;
+        private string executeCommandGroupBox1;
+        private string executeCommandToolStripButtonSaveLog;
+        private string executeCommandTabPageTableView;
+        private string executeCommandToolStripStatusLabelTotalRegistros;
+        private string executeCommandToolStripStatusLabelInfo;
+        private string executeCommandTxtLoadMessage;
+        private string executeCommandTxtErrorLoadInfo;
+        private string executeCommandTxtExecuteError;
+        private string executeCommandTxtErrorSelectElement;
+        private string executeCommandTxtErrorGenerateLog;
+        private string executeCommandTxtErrorGetDataSource;
+        private string executeCommandTxtErrorLoadVariante;
+        private string executeCommandTxtErrorSaveVariante;
+        private string executeCommandTxtErrorGenerateScript;
+        private string executeCommandTxtDataSourceAdded;
+        private string executeCommandTxtDataSourceExist;
+        private string executeCommandTxtErrorAddDataSource;
+        private string executeCommandTxtInfoProcRFC;
+        private string executeCommandTxtInfoProcDBProc;
+        private string executeCommandTxtInfoProcRout;
+        private string executeCommandTxtProcRFCStarted;
+        private string executeCommandTxtProcRFCFinished;
+        private string executeCommandTxtErrorProcRFC;
+        private string executeCommandTxtProcDBStarted;
+        private string executeCommandTxtProcDBFinished;
+        private string executeCommandTxtErrorProcDBProc;
+        private string executeCommandTxtProcRoutStarted;
+        private string executeCommandTxtProcRoutFinished;
+        private string executeCommandTxtErrorProcRout;
+        private string executeCommandTxtProcFinished;
+        private string executeCommandTxtErrorProc;
+        private string executeCommandTxtRegs;
+        private string executeCommandTxtCommand;
+        private string executeCommandTxtSelSolution;
         /// <summary>
         /// The sap and sql prefixes here are not tied to one form, unlike the fields around them.
         /// </summary>
@@ -700,8 +687,7 @@ namespace EVDARIA.ServerCore
         private string sqlConnectionLabel1;
         private string sqlConnectionLabel5;
         /// <summary>
-        /// The third numbered run covers text669 to text750. It has the same rule as the other
-        /// runs: only the code that uses a slot fixes what it holds.
+        /// The numbered run text669 to text750 is not read or written by any property.
         /// </summary>
         private string text669;
         private string text670;
@@ -809,16 +795,11 @@ namespace EVDARIA.ServerCore
         private string connectionDefTypeLabelText;
         private string connectionDefText;
         private string connectionDefTypeText;
-        /// <summary>
-        /// The short numbered run text771 to text775 sits among the connection texts. Keep it in
-        /// this position when adding fields, so the numbers stay in order relative to their
-        /// neighbours.
-        /// </summary>
-        private string text771;
-        private string text772;
-        private string text773;
-        private string text774;
-        private string text775;
+        private string ucVariableLblRfcCon;
+        private string ucVariableLabel1;
+        private string ucVariableLabel2;
+        private string ucVariableLabel3;
+        private string ucVariableTxtInvalidVariableName;
         private string serverServicesFormText;
         private string serverServicesLabel1Text;
         private string serverServicesLabel2Text;

@@ -569,10 +569,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_Ftransports {
             get {
-                return this.text216;
+                return this.transportsForm;
             }
             set {
-                this.text216 = value;
+                this.transportsForm = value;
             }
         }
         
@@ -581,10 +581,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_tabPage1 {
             get {
-                return this.text217;
+                return this.transportsTabPage1;
             }
             set {
-                this.text217 = value;
+                this.transportsTabPage1 = value;
             }
         }
         
@@ -593,10 +593,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_tabPage2 {
             get {
-                return this.text218;
+                return this.transportsTabPage2;
             }
             set {
-                this.text218 = value;
+                this.transportsTabPage2 = value;
             }
         }
         
@@ -605,10 +605,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripButtonPrepareTransport {
             get {
-                return this.text219;
+                return this.transportsToolStripButtonPrepareTransport;
             }
             set {
-                this.text219 = value;
+                this.transportsToolStripButtonPrepareTransport = value;
             }
         }
         
@@ -617,10 +617,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsSource_NodeRoot {
             get {
-                return this.text220;
+                return this.transportsTreeViewServerCompsSourceNodeRoot;
             }
             set {
-                this.text220 = value;
+                this.transportsTreeViewServerCompsSourceNodeRoot = value;
             }
         }
         
@@ -629,10 +629,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsSource_NodeSolutions {
             get {
-                return this.text221;
+                return this.transportsTreeViewServerCompsSourceNodeSolutions;
             }
             set {
-                this.text221 = value;
+                this.transportsTreeViewServerCompsSourceNodeSolutions = value;
             }
         }
         
@@ -641,10 +641,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsSource_NodeCons {
             get {
-                return this.text222;
+                return this.transportsTreeViewServerCompsSourceNodeCons;
             }
             set {
-                this.text222 = value;
+                this.transportsTreeViewServerCompsSourceNodeCons = value;
             }
         }
         
@@ -653,10 +653,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsSource_NodeTasks {
             get {
-                return this.text223;
+                return this.transportsTreeViewServerCompsSourceNodeTasks;
             }
             set {
-                this.text223 = value;
+                this.transportsTreeViewServerCompsSourceNodeTasks = value;
             }
         }
         
@@ -665,10 +665,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsSource_NodeScripts {
             get {
-                return this.text224;
+                return this.transportsTreeViewServerCompsSourceNodeScripts;
             }
             set {
-                this.text224 = value;
+                this.transportsTreeViewServerCompsSourceNodeScripts = value;
             }
         }
         
@@ -677,10 +677,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripButtonSetSource {
             get {
-                return this.text225;
+                return this.transportsToolStripButtonSetSource;
             }
             set {
-                this.text225 = value;
+                this.transportsToolStripButtonSetSource = value;
             }
         }
         
@@ -689,10 +689,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripLabelSource {
             get {
-                return this.text226;
+                return this.transportsToolStripLabelSource;
             }
             set {
-                this.text226 = value;
+                this.transportsToolStripLabelSource = value;
             }
         }
         
@@ -701,10 +701,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsDestiny_NodeRoot {
             get {
-                return this.text227;
+                return this.transportsTreeViewServerCompsDestinyNodeRoot;
             }
             set {
-                this.text227 = value;
+                this.transportsTreeViewServerCompsDestinyNodeRoot = value;
             }
         }
         
@@ -713,10 +713,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsDestiny_NodeSolutions {
             get {
-                return this.text228;
+                return this.transportsTreeViewServerCompsDestinyNodeSolutions;
             }
             set {
-                this.text228 = value;
+                this.transportsTreeViewServerCompsDestinyNodeSolutions = value;
             }
         }
         
@@ -725,10 +725,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsDestiny_NodeCons {
             get {
-                return this.text229;
+                return this.transportsTreeViewServerCompsDestinyNodeCons;
             }
             set {
-                this.text229 = value;
+                this.transportsTreeViewServerCompsDestinyNodeCons = value;
             }
         }
         
@@ -737,10 +737,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsDestiny_NodeTasks {
             get {
-                return this.text230;
+                return this.transportsTreeViewServerCompsDestinyNodeTasks;
             }
             set {
-                this.text230 = value;
+                this.transportsTreeViewServerCompsDestinyNodeTasks = value;
             }
         }
         
@@ -749,10 +749,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_treeViewServerCompsDestiny_NodeScripts {
             get {
-                return this.text231;
+                return this.transportsTreeViewServerCompsDestinyNodeScripts;
             }
             set {
-                this.text231 = value;
+                this.transportsTreeViewServerCompsDestinyNodeScripts = value;
             }
         }
         
@@ -761,10 +761,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripButtonSetDestiny {
             get {
-                return this.text232;
+                return this.transportsToolStripButtonSetDestiny;
             }
             set {
-                this.text232 = value;
+                this.transportsToolStripButtonSetDestiny = value;
             }
         }
         
@@ -773,10 +773,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripLabelDestiny {
             get {
-                return this.text233;
+                return this.transportsToolStripLabelDestiny;
             }
             set {
-                this.text233 = value;
+                this.transportsToolStripLabelDestiny = value;
             }
         }
         
@@ -785,10 +785,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_toolStripButtonTransport {
             get {
-                return this.text234;
+                return this.transportsToolStripButtonTransport;
             }
             set {
-                this.text234 = value;
+                this.transportsToolStripButtonTransport = value;
             }
         }
         
@@ -797,10 +797,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_dataGridViewComps_cName {
             get {
-                return this.text235;
+                return this.transportsDataGridViewCompsCName;
             }
             set {
-                this.text235 = value;
+                this.transportsDataGridViewCompsCName = value;
             }
         }
         
@@ -809,10 +809,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_dataGridViewComps_cType {
             get {
-                return this.text236;
+                return this.transportsDataGridViewCompsCType;
             }
             set {
-                this.text236 = value;
+                this.transportsDataGridViewCompsCType = value;
             }
         }
         
@@ -821,10 +821,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtLoadMessage {
             get {
-                return this.text237;
+                return this.transportsTxtLoadMessage;
             }
             set {
-                this.text237 = value;
+                this.transportsTxtLoadMessage = value;
             }
         }
         
@@ -833,10 +833,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtSelectDestiny {
             get {
-                return this.text238;
+                return this.transportsTxtSelectDestiny;
             }
             set {
-                this.text238 = value;
+                this.transportsTxtSelectDestiny = value;
             }
         }
         
@@ -845,10 +845,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtAskTransport {
             get {
-                return this.text239;
+                return this.transportsTxtAskTransport;
             }
             set {
-                this.text239 = value;
+                this.transportsTxtAskTransport = value;
             }
         }
         
@@ -857,10 +857,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtTransportSuccess {
             get {
-                return this.text240;
+                return this.transportsTxtTransportSuccess;
             }
             set {
-                this.text240 = value;
+                this.transportsTxtTransportSuccess = value;
             }
         }
         
@@ -869,10 +869,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtLblInfo1 {
             get {
-                return this.text241;
+                return this.transportsTxtLblInfo1;
             }
             set {
-                this.text241 = value;
+                this.transportsTxtLblInfo1 = value;
             }
         }
         
@@ -881,10 +881,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtLblInfo2 {
             get {
-                return this.text242;
+                return this.transportsTxtLblInfo2;
             }
             set {
-                this.text242 = value;
+                this.transportsTxtLblInfo2 = value;
             }
         }
         
@@ -893,10 +893,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtSourceWName {
             get {
-                return this.text243;
+                return this.transportsTxtSourceWName;
             }
             set {
-                this.text243 = value;
+                this.transportsTxtSourceWName = value;
             }
         }
         
@@ -905,10 +905,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtSource {
             get {
-                return this.text244;
+                return this.transportsTxtSource;
             }
             set {
-                this.text244 = value;
+                this.transportsTxtSource = value;
             }
         }
         
@@ -917,10 +917,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtDestWName {
             get {
-                return this.text245;
+                return this.transportsTxtDestWName;
             }
             set {
-                this.text245 = value;
+                this.transportsTxtDestWName = value;
             }
         }
         
@@ -929,10 +929,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtDest {
             get {
-                return this.text246;
+                return this.transportsTxtDest;
             }
             set {
-                this.text246 = value;
+                this.transportsTxtDest = value;
             }
         }
         
@@ -941,10 +941,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtServer {
             get {
-                return this.text247;
+                return this.transportsTxtServer;
             }
             set {
-                this.text247 = value;
+                this.transportsTxtServer = value;
             }
         }
         
@@ -953,10 +953,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtRFCsSAP {
             get {
-                return this.text248;
+                return this.transportsTxtRFCsSAP;
             }
             set {
-                this.text248 = value;
+                this.transportsTxtRFCsSAP = value;
             }
         }
         
@@ -965,10 +965,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtDBProcs {
             get {
-                return this.text249;
+                return this.transportsTxtDBProcs;
             }
             set {
-                this.text249 = value;
+                this.transportsTxtDBProcs = value;
             }
         }
         
@@ -977,10 +977,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtRoutines {
             get {
-                return this.text250;
+                return this.transportsTxtRoutines;
             }
             set {
-                this.text250 = value;
+                this.transportsTxtRoutines = value;
             }
         }
         
@@ -989,10 +989,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtSapCons {
             get {
-                return this.text251;
+                return this.transportsTxtSapCons;
             }
             set {
-                this.text251 = value;
+                this.transportsTxtSapCons = value;
             }
         }
         
@@ -1001,10 +1001,10 @@ namespace EVDARIA.ServerCore {
         /// </summary>
         public string EVDARIAManager_EVDARIAConfigs_Ftransports_txtSqlCons {
             get {
-                return this.text252;
+                return this.transportsTxtSqlCons;
             }
             set {
-                this.text252 = value;
+                this.transportsTxtSqlCons = value;
             }
         }
     }

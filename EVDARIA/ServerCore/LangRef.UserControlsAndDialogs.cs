@@ -73,14 +73,13 @@ namespace EVDARIA.ServerCore
         #endregion
         #region EVDARIAManager.EVDARIAEdition.ucVariable
         /// <summary>
-        /// These five properties read and write the fields text771 to text775 in order, one field
-        /// for each property.
+        /// These five properties read and write one field each.
         /// </summary>
-        public string EVDARIAManager_EVDARIAEdition_ucVariable_lblRfcCon { get => text771; set => text771 = value; }
-        public string EVDARIAManager_EVDARIAEdition_ucVariable_label1 { get => text772; set => text772 = value; }
-        public string EVDARIAManager_EVDARIAEdition_ucVariable_label2 { get => text773; set => text773 = value; }
-        public string EVDARIAManager_EVDARIAEdition_ucVariable_label3 { get => text774; set => text774 = value; }
-        public string EVDARIAManager_EVDARIAEdition_ucVariable_txtInvalidVariableName { get => text775; set => text775 = value; }
+        public string EVDARIAManager_EVDARIAEdition_ucVariable_lblRfcCon { get => ucVariableLblRfcCon; set => ucVariableLblRfcCon = value; }
+        public string EVDARIAManager_EVDARIAEdition_ucVariable_label1 { get => ucVariableLabel1; set => ucVariableLabel1 = value; }
+        public string EVDARIAManager_EVDARIAEdition_ucVariable_label2 { get => ucVariableLabel2; set => ucVariableLabel2 = value; }
+        public string EVDARIAManager_EVDARIAEdition_ucVariable_label3 { get => ucVariableLabel3; set => ucVariableLabel3 = value; }
+        public string EVDARIAManager_EVDARIAEdition_ucVariable_txtInvalidVariableName { get => ucVariableTxtInvalidVariableName; set => ucVariableTxtInvalidVariableName = value; }
         #endregion
         #region EVDARIAManager.EVDARIAServer.FServerServices
         /// <summary>
