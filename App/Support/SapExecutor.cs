@@ -10,14 +10,14 @@ namespace App.Support
     /// </summary>
     internal static class SapExecutor
     {        
-        static readonly object _object = new object();
+        static readonly object _lock = new object();
 
 
 
         internal static void Execute(SapConnectionConfig nSapConnectionConfig, SapRfc nSapRfc)
         {
 
-            lock (_object)
+            lock (_lock)
             {
                 // Registration happens inside the lock so one call cannot replace another call's
                 // destination while it runs.
@@ -44,7 +44,7 @@ namespace App.Support
             // other calls.
             if (EVDARIAServerDataConfig.ValidateEVDARIALicense())
             {
-                lock (_object)
+                lock (_lock)
                 {
                     SapDestinationRegistry.Register(nSapConnectionConfig);
                     try

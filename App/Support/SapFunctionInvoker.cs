@@ -124,7 +124,6 @@ namespace App.Support
                 IRfcStructure structure = structureMetadata.CreateStructure();
                 foreach (DataColumn column in dataTable.Columns)
                 {
-                    Type columnType = column.DataType;
                     object value = dataRow[column.ColumnName];
                     structure.SetValue(column.ColumnName, value);
                 }
@@ -286,8 +285,7 @@ namespace App.Support
                             IRfcStructure structure = structureMetadata.CreateStructure();
                             foreach (DataColumn column in dataTable.Columns)
                             {
-                                Type columnType = column.DataType;
-                                object value = dataRow[column.ColumnName];
+                                            object value = dataRow[column.ColumnName];
                                 // DataTable column names must match the structure's field names.
                                 structure.SetValue(column.ColumnName, value);
                             }

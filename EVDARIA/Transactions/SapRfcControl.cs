@@ -74,7 +74,7 @@ namespace EVDARIA.Transactions
         /// Serves the connector assembly from an embedded resource when normal probing fails;
         /// returning null lets other resolvers or the default failure proceed.
         /// </summary>
-        private static Assembly MyResolver(object sender, ResolveEventArgs args)
+        private static Assembly ResolveSapConnector(object sender, ResolveEventArgs args)
         {
             if (args.Name.Contains("SAP.Middleware.Connector"))
             {
@@ -155,14 +155,12 @@ namespace EVDARIA.Transactions
 
         public static SapRfc CreateSapRFCFromXml(string xml)
         {
-            SapRfc sapRfc = BrileVikXMLParser.FromXElement<SapRfc>(XElement.Parse(xml));
-            return sapRfc;
+            return BrileVikXMLParser.FromXElement<SapRfc>(XElement.Parse(xml));
         }
 
         public static SapConnectionConfig CreateSapConnectionConfigFromXml(String xml)
         {
-            SapConnectionConfig sapRfc = BrileVikXMLParser.FromXElement<SapConnectionConfig>(XElement.Parse(xml));
-            return sapRfc;
+            return BrileVikXMLParser.FromXElement<SapConnectionConfig>(XElement.Parse(xml));
         }
 
     }

@@ -14,10 +14,6 @@ namespace EVDARIA.Transactions
 
         SapConnectionConfig _SapConnectionConfig;
         SapStructure _SapStructure;
-        /// <summary>
-        /// _HasFile is never read or written here.
-        /// </summary>
-        bool _HasFile;
 
         public SapStructureInspectorControl()
         {
@@ -43,10 +39,10 @@ namespace EVDARIA.Transactions
             set { _SapStructure = value; }
         }
 
-        private void Load(SapStructure nRfc,   string Connection)
+        private void Load(SapStructure nStructure, string Connection)
         {
             _SapConnectionConfig = AppDataManagement.GetSapConnectionByName(Connection);
-            _SapStructure = nRfc;
+            _SapStructure = nStructure;
         }
 
         public void Inspect()
