@@ -80,10 +80,10 @@ namespace SylaRix
 
                     if (_curTime != _lastTime)
                     {
-                        DateTime dtCurTIme = DateTime.Now;
+                        DateTime dtCurTime = DateTime.Now;
                         // The reload runs before the execution step, so on a reload minute the due
                         // tasks come from the fresh list.
-                        if (UpdateTasks(dtCurTIme) || FirstTimeLoad)
+                        if (UpdateTasks(dtCurTime) || FirstTimeLoad)
                         {
                             Tasks = ConsulBFC.ReadCollection<BrileVikTask>(@"TaskExecutor/Tasks", null, Program.Context);
                             DataValuesContainer = ConsulBFC.ReadSingle<GeneralDataValueContainer>(@"TaskExecutor/DataValues", null, Program.Context);
@@ -91,18 +91,18 @@ namespace SylaRix
                             string strLogEntry = Tasks.Count > 0 ? String.Join(" <BR/> ", Tasks.Select(task => String.Concat(task.TaskName, " (", task.ExecutionPeriod, " (", task.ExecuteTimeDetail)).ToArray()) : "There are no tasks in the bus";
                             LogOperationsBFC.WindowsLog(string.Format("EVDARIATaskExecutorService is now reloading the following tasks: <BR /> {0}", strLogEntry), System.Diagnostics.EventLogEntryType.Information, @"SylaRix");
                             FirstTimeLoad = false;
-                        }//
+                        }
 
-                        ExecutionReader execObject = new ExecutionReader(dtCurTIme);
+                        ExecutionReader execObject = new ExecutionReader(dtCurTime);
                         execObject.Start();
                         // Set only after the execution step; if anything above throws, the next tick
                         // retries the same minute.
                         _lastTime = _curTime;
                     }//if
                 }
-                catch (Exception dubped)
+                catch (Exception ex)
                 {
-                    string strError = string.Format("EVDARIATaskExecutorService Running (Exception ): {0} \n Stack Trace: {1}", dubped.Message, dubped.StackTrace);
+                    string strError = string.Format("EVDARIATaskExecutorService Running (Exception ): {0} \n Stack Trace: {1}", ex.Message, ex.StackTrace);
                     LogOperationsBFC.WindowsLog(strError, System.Diagnostics.EventLogEntryType.Error, @"SylaRix");
                 }
             }

@@ -1,4 +1,4 @@
-namespace AssemblyLoading
+namespace SylaRix.Properties
 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Text;
 using System.Web.Http;
-using AssemblyLoading;
+using SylaRix.Properties;
 using System.Data.SqlClient;
 using System.Globalization;
 using EVDARIA.Business;
@@ -26,15 +26,13 @@ namespace SylaRix.CoreControllers
         {
             // The test result comes back as text built by the stored procedure. The configuration
             // name is passed through unchanged.
-            StringBuilder msg = ConsulBFC.ReadSingle<StringBuilder>(SPs.Editor.GetTestSQLServer, new object[] { nSqlConfig }, Program.Context);
-            return msg;
+            return ConsulBFC.ReadSingle<StringBuilder>(SPs.Editor.GetTestSQLServer, new object[] { nSqlConfig }, Program.Context);
         }
 
         [HttpGet]
         public StringBuilder ProbarConexionSAP(string nSapConfig)
         {
-            StringBuilder msg = ConsulBFC.ReadSingle<StringBuilder>(SPs.Editor.GetTestSapConn, new object[] { nSapConfig }, Program.Context);
-            return msg;
+            return ConsulBFC.ReadSingle<StringBuilder>(SPs.Editor.GetTestSapConn, new object[] { nSapConfig }, Program.Context);
         }
         #endregion
 
@@ -42,49 +40,37 @@ namespace SylaRix.CoreControllers
         [HttpGet]
         public GalreRel.KeyValueContainerCollection ObtenerSoluciones()
         {
-            var result = ConsulBFC.ReadSingle<GalreRel.KeyValueContainerCollection>(SPs.Editor.GetSolutions, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<GalreRel.KeyValueContainerCollection>(SPs.Editor.GetSolutions, null, Program.Context);
         }
 
         [HttpGet]
         public GalreRel.KeyValueContainer ObtenerConexiones()
         {
-            var result = ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllConnections, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllConnections, null, Program.Context);
         }
 
         [HttpGet]
         public GalreRel.KeyValueContainer ObtenerTareas()
         {
-            var result = ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllTasks, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllTasks, null, Program.Context);
         }
 
         [HttpGet]
         public GalreRel.KeyValueContainer ObtenerScripts()
         {
-            var result = ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllScripts, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<GalreRel.KeyValueContainer>(SPs.Editor.GetAllScripts, null, Program.Context);
         }
 
         [HttpGet]
         public EVDARIA.Core.SapConnectionConfig ObtenerSapConnectionConfigPorKey(string key)
         {
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.SapConnectionConfig>(SPs.Editor.GetSapConnectionConfigByKey, new object[] { key }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.SapConnectionConfig>(SPs.Editor.GetSapConnectionConfigByKey, new object[] { key }, Program.Context);
         }
 
         [HttpGet]
         public EVDARIA.Core.DBConnectionConfig ObtenerDBConnectionConfigPorKey(string key)
         {
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.DBConnectionConfig>(SPs.Editor.GetDBConnectionConfigByKey, new object[] { key }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.DBConnectionConfig>(SPs.Editor.GetDBConnectionConfigByKey, new object[] { key }, Program.Context);
         }
         
         [HttpGet]
@@ -92,9 +78,7 @@ namespace SylaRix.CoreControllers
         {
             // This returns every RFC that belongs to the given solution. ObtenerSapRfcPorRfc
             // narrows the result to one RFC name within that solution.
-            var result = ConsulBFC.ReadCollection<EVDARIA.Core.SapRfc>(SPs.Editor.GetSapRfcByKey, new object[] { solution }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<EVDARIA.Core.SapRfc>(SPs.Editor.GetSapRfcByKey, new object[] { solution }, Program.Context);
         }
 
         [HttpGet]
@@ -102,41 +86,31 @@ namespace SylaRix.CoreControllers
         {
             // The RFC name on its own is not the lookup key. The solution and the RFC name are
             // both passed, in that order.
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.SapRfc>(SPs.Editor.GetSapRfcByRfc, new object[] { solution, rfc }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.SapRfc>(SPs.Editor.GetSapRfcByRfc, new object[] { solution, rfc }, Program.Context);
         }
 
         [HttpGet]
         public List<EVDARIA.Core.DBProcedure> ObtenerDbProceduresPorSolucion(string solution)
         {
-            var result = ConsulBFC.ReadCollection<EVDARIA.Core.DBProcedure>(SPs.Editor.GetDBProceduresByKey, new object[] { solution }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<EVDARIA.Core.DBProcedure>(SPs.Editor.GetDBProceduresByKey, new object[] { solution }, Program.Context);
         }
 
         [HttpGet]
         public EVDARIA.Core.DBProcedure ObtenerDbProcedurePorProcedure(string solution, string procedure)
         {
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.DBProcedure>(SPs.Editor.GetDBProcedureByName, new object[] { solution, procedure }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.DBProcedure>(SPs.Editor.GetDBProcedureByName, new object[] { solution, procedure }, Program.Context);
         }
 
         [HttpGet]
         public List<EVDARIA.Core.EVDARIARoutine> ObtenerRutinasPorSoluction(string solution)
         {
-            var result = ConsulBFC.ReadCollection<EVDARIA.Core.EVDARIARoutine>(SPs.Editor.GetEVDARIARoutinesByKey, new object[] { solution }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<EVDARIA.Core.EVDARIARoutine>(SPs.Editor.GetEVDARIARoutinesByKey, new object[] { solution }, Program.Context);
         }
 
         [HttpGet]
         public EVDARIA.Core.EVDARIARoutine ObtenerRutinaPorRutina(string solution, string routine)
         {
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.EVDARIARoutine>(SPs.Editor.GetEVDARIARoutineByName, new object[] { solution, routine }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.EVDARIARoutine>(SPs.Editor.GetEVDARIARoutineByName, new object[] { solution, routine }, Program.Context);
         }
 
         [HttpGet]
@@ -144,34 +118,26 @@ namespace SylaRix.CoreControllers
         {
             // This uses the same stored procedure as ObtenerTareas. The only difference is that
             // the rows are read as a list of BrileVikTask rather than as a single container.
-            var result = ConsulBFC.ReadCollection<GalreRel.BrileVikTask>(SPs.Editor.GetAllTasks, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<GalreRel.BrileVikTask>(SPs.Editor.GetAllTasks, null, Program.Context);
         }
 
         [HttpGet]
         public GalreRel.BrileVikTask ObtenerBrileVikTask(string task)
         {
-            var result = ConsulBFC.ReadSingle<GalreRel.BrileVikTask>(SPs.Editor.GetTaskByTask, new object[] { task }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<GalreRel.BrileVikTask>(SPs.Editor.GetTaskByTask, new object[] { task }, Program.Context);
         }
 
         [HttpGet]
         public List<EVDARIA.Core.EVDARIAScript> ObtenerEVDARIAScripts()
         {
             // This shares its stored procedure with ObtenerScripts, but returns a typed list.
-            var result = ConsulBFC.ReadCollection<EVDARIA.Core.EVDARIAScript>(SPs.Editor.GetAllScripts, null, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<EVDARIA.Core.EVDARIAScript>(SPs.Editor.GetAllScripts, null, Program.Context);
         }
 
         [HttpGet]
         public EVDARIA.Core.EVDARIAScript ObtenerEVDARIAScript(string script)
         {
-            var result = ConsulBFC.ReadSingle<EVDARIA.Core.EVDARIAScript>(SPs.Editor.GetScriptByScript, new object[] { script }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadSingle<EVDARIA.Core.EVDARIAScript>(SPs.Editor.GetScriptByScript, new object[] { script }, Program.Context);
         }
 
         [HttpGet]
@@ -180,12 +146,10 @@ namespace SylaRix.CoreControllers
             // The date must be exactly day/month/year with two-digit day and month, for example
             // "05/03/2024". A value such as "5/3/2024", or a null, makes ParseExact throw and the
             // request fails.
-            var fechaDespacho = DateTime.ParseExact(fechaBusqueda, "dd/MM/yyyy", CultureInfo.InvariantCulture);
+            var fecha = DateTime.ParseExact(fechaBusqueda, "dd/MM/yyyy", CultureInfo.InvariantCulture);
             // The parsed date carries no time part, which is midnight of that day, and it is
             // passed to the event query as is.
-            var result = ConsulBFC.ReadCollection<System.Diagnostics.EventLogEntry>(SPs.ControlPanel.GetAllEvents, new object[] { fechaDespacho }, Program.Context);
-
-            return result;
+            return ConsulBFC.ReadCollection<System.Diagnostics.EventLogEntry>(SPs.ControlPanel.GetAllEvents, new object[] { fecha }, Program.Context);
         }
         #endregion
 
@@ -345,15 +309,15 @@ namespace SylaRix.CoreControllers
                         EVDARIA.Core.EVDARIAContext context = new EVDARIA.Core.EVDARIAContext(cEnvironment);
                         // The registry value is the key for looking up the audit database's
                         // connection settings. If it is absent, nothing is logged.
-                        var val = EVDARIA.ServerCore.EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIA.ServerCore.EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
-                        if (val != null)
+                        var dbConfigKey = EVDARIA.ServerCore.EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIA.ServerCore.EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
+                        if (dbConfigKey != null)
                         {
                             // The lookup runs with the context built from the matched environment,
                             // not with Program.Context. So the audit database can be a different
                             // one from the one the change was saved to.
                             EVDARIA.Core.DBConnectionConfig cDBConnConfig = ConsulBFC.ReadSingle<EVDARIA.Core.DBConnectionConfig>(
                                                                         SPs.Editor.GetDBConnectionConfigByKey,
-                                                                        new object[] { val.ToString() },
+                                                                        new object[] { dbConfigKey.ToString() },
                                                                          context);
 
                             // The request object is serialized into the row, less the settings of a

@@ -101,7 +101,7 @@ namespace SylaRix.CoreControllers
         {
             try
             {
-                EVDARIA.Business.EVDARIARoutineControl control = new Agente.EVDARIARoutineControl(solution, routine);
+                Agente.EVDARIARoutineControl control = new Agente.EVDARIARoutineControl(solution, routine);
                 control.SetParameters(GetValuesFromParameters(routineData.Parameters));
                 control.SetConnections(routineData.Connections);
                 control.Invoke(User.Identity.Name);
@@ -129,7 +129,7 @@ namespace SylaRix.CoreControllers
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
                                 if (dataTable.Rows.Count > 10)
-                                    p.ParameterValue = GetDtSon((DataTable)p.ParameterValue);
+                                    p.ParameterValue = GetLimitedDataTable(dataTable);
                             }
                         }
                         return proc;
@@ -143,25 +143,25 @@ namespace SylaRix.CoreControllers
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
                                 if (dataTable.Rows.Count > 10)
-                                    p.ParameterValue = GetDtSon((DataTable)p.ParameterValue);
+                                    p.ParameterValue = GetLimitedDataTable(dataTable);
                             }
                         }
                         return rfc;
                     }
                 case "EVDARIA.Core.EVDARIARoutine":
                     {
-                        EVDARIARoutine rou = (EVDARIARoutine)_obj;
-                        foreach (EVDARIAParameter p in rou.Variables.RoutineVariables)
+                        EVDARIARoutine routine = (EVDARIARoutine)_obj;
+                        foreach (EVDARIAParameter p in routine.Variables.RoutineVariables)
                         {
                             if (p.ParameterType == EVDARIAParameterTypeEnum.System_Data_DataTable)
                             {
                                 DataTable dataTable = (DataTable)p.ParameterValue;
 
                                 if (dataTable.Rows.Count > 10)
-                                    p.ParameterValue = GetDtSon((DataTable)p.ParameterValue);
+                                    p.ParameterValue = GetLimitedDataTable(dataTable);
                             }
                         }
-                        return rou;
+                        return routine;
                     }
             }
             return null;
@@ -187,22 +187,22 @@ namespace SylaRix.CoreControllers
             }
             return paramList;
         }
-        private DataTable GetDtSon(DataTable parent)
+        private DataTable GetLimitedDataTable(DataTable parent)
         {
-            DataTable dtSon = parent.Clone();
+            DataTable limitedTable = parent.Clone();
             int msgSize = 0;
             foreach (DataRow dr in parent.Rows)
             {
                 if (msgSize < 8000000)
                 {
                    
-                    dtSon.ImportRow(dr);
+                    limitedTable.ImportRow(dr);
                     msgSize = msgSize + 1000;
                 }
                 if (msgSize > 8000000)
                     break;
             }
-            return dtSon;
+            return limitedTable;
         }
     }
 }

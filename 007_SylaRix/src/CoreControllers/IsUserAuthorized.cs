@@ -10,12 +10,7 @@ namespace SylaRix.CoreControllers
 
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            bool result = false;
-            if (EVDARIAServerDataConfig.IsValidUser(actionContext.RequestContext.Principal.Identity.Name))
-            {
-                result = true;
-            }
-            return result;
+            return EVDARIAServerDataConfig.IsValidUser(actionContext.RequestContext.Principal.Identity.Name);
         }
     }
     public class IsCoreAuthorized : AuthorizeAttribute

@@ -17,8 +17,7 @@ namespace SylaRix.CoreControllers
         public HttpResponseMessage Welcome()
         {
             var result = new HttpResponseMessage();
-            string htmlResponse = string.Empty;
-            htmlResponse = string.Format(GalreRel.Encode.FromBase64("PGJvZHk+IDxoMSBzdHlsZT0iY29sb3I6YmxhY2s7dGV4dC1hbGlnbjpjZW50ZXIiPkhlbGxvIFdvbGRpPC9oMT48aDEgc3R5bGU9ImNvbG9yOmJsYWNrO3RleHQtYWxpZ246Y2VudGVyIj5Ib3kgLSB7MH08L2gxPjwvYm9keT4="), Environment.MachineName);
+            string htmlResponse = string.Format(GalreRel.Encode.FromBase64("PGJvZHk+IDxoMSBzdHlsZT0iY29sb3I6YmxhY2s7dGV4dC1hbGlnbjpjZW50ZXIiPkhlbGxvIFdvbGRpPC9oMT48aDEgc3R5bGU9ImNvbG9yOmJsYWNrO3RleHQtYWxpZ246Y2VudGVyIj5Ib3kgLSB7MH08L2gxPjwvYm9keT4="), Environment.MachineName);
             result.Content =new StringContent(htmlResponse, Encoding.UTF8);
             result.Content.Headers.ContentType = new MediaTypeHeaderValue(GalreRel.Encode.FromBase64("dGV4dC9odG1s"));
             return result;

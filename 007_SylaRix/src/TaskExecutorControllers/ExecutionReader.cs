@@ -19,14 +19,7 @@ namespace SylaRix.TaskExecutorControllers
 
         public ExecutionReader(DateTime currentTime)
         {
-            try
-            {
-                this._CurrentTime = currentTime;
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
+            this._CurrentTime = currentTime;
         }
 
         /// <summary>
@@ -34,17 +27,10 @@ namespace SylaRix.TaskExecutorControllers
         /// </summary>
         public void Start()
         {
-            try
-            {
-                // As a background thread it keeps the service from being held open at shutdown.
-                Thread th = new Thread(new ThreadStart(this.Execute));
-                th.IsBackground = 1 == 1;
-                th.Start();
-            }
-            catch (Exception)
-            {
-                throw;
-            }
+            // As a background thread it keeps the service from being held open at shutdown.
+            Thread th = new Thread(new ThreadStart(this.Execute));
+            th.IsBackground = true;
+            th.Start();
         }
         /// <summary>
         /// 讀取需執行之任務
@@ -69,18 +55,18 @@ namespace SylaRix.TaskExecutorControllers
                                 // be unpadded too: minute 5 matches "5" but not "05". Every field of
                                 // the split detail is checked, so a list like "0:15:30:45" fires at
                                 // minutes 0, 15, 30 and 45.
-                                if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()) == true)
+                                if (aTimeDetail.Contains(_CurrentTime.Minute.ToString()))
                                 execTaskList.Add(rDevTask);
                                 break;
                             case ExecutionPeriodEnum.Dayly:
-                                var aEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[0];
-                                var bEverydayRunTime = rDevTask.ExecuteTimeDetail.Split(':')[1];
+                                var runHour = rDevTask.ExecuteTimeDetail.Split(':')[0];
+                                var runMinute = rDevTask.ExecuteTimeDetail.Split(':')[1];
                                 // Hour and minute are compared as two-digit strings, so the detail
                                 // must be zero-padded: "08:05" matches 8:05, while "8:5" never does. A
                                 // detail without a colon throws at the index and skips this task.
-                                if(_CurrentTime.ToString("HH") == aEverydayRunTime)
+                                if(_CurrentTime.ToString("HH") == runHour)
                                 {
-                                    if(_CurrentTime.ToString("mm") == bEverydayRunTime)
+                                    if(_CurrentTime.ToString("mm") == runMinute)
                                     {
                                         // 加入可執行的任務(每天定時)
                                         execTaskList.Add(rDevTask);
@@ -136,7 +122,7 @@ namespace SylaRix.TaskExecutorControllers
                     // Each job gets its own background thread, so a slow job never delays the
                     // others, but a stop of the service ends running jobs without waiting.
                     Thread th = new Thread(new ThreadStart(routineTask.ExecuteTask));
-                    th.IsBackground = 1 == 1;
+                    th.IsBackground = true;
                     th.Start();
                 }
             }

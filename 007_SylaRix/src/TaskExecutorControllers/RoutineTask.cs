@@ -10,7 +10,7 @@ namespace SylaRix.TaskExecutorControllers
     using EVDARIA.ServerCore;
     using System.Data.SqlClient;
     using System.Data;
-    using AssemblyLoading;
+    using SylaRix.Properties;
 
     /// <summary>
     /// Runs one routine described by the JSON in Config and saves its execution log and log details
@@ -61,7 +61,7 @@ namespace SylaRix.TaskExecutorControllers
                 // Config must hold a JSON object. A parse failure here is caught below and
                 // reported as a message.
                 EVDARIARoutine routine = BrileVikJsonParser.FromJObject<EVDARIARoutine>(JObject.Parse(config));
-                EVDARIARoutineControl evdaRiaRoutineControl = new EVDARIARoutineControl(routine.Solution, routine.Routine);
+                EVDARIARoutineControl routineControl = new EVDARIARoutineControl(routine.Solution, routine.Routine);
 
                 // Parameter values are resolved before SetParameters, so the routine receives the
                 // computed values, not the raw definitions.
@@ -72,14 +72,14 @@ namespace SylaRix.TaskExecutorControllers
 
                 // The handlers are registered before Invoke so that log events raised during the
                 // run reach the database.
-                evdaRiaRoutineControl.AddEventOnSaveExecuteLog(this.ManageEventOnSaveExecuteLog);
-                evdaRiaRoutineControl.AddEventOnSaveExecuteLogDetail(this.ManageEventSaveExecuteLogDetail);
-                evdaRiaRoutineControl.SetParameters(routine.Variables.RoutineVariables);
-                evdaRiaRoutineControl.SetConnections(routine.Connections.Connections);
-                evdaRiaRoutineControl.Invoke(WindowsIdentity.GetCurrent().Name);
+                routineControl.AddEventOnSaveExecuteLog(this.ManageEventOnSaveExecuteLog);
+                routineControl.AddEventOnSaveExecuteLogDetail(this.ManageEventSaveExecuteLogDetail);
+                routineControl.SetParameters(routine.Variables.RoutineVariables);
+                routineControl.SetConnections(routine.Connections.Connections);
+                routineControl.Invoke(WindowsIdentity.GetCurrent().Name);
 
                 // The log summary is sent only when every earlier step succeeded.
-                SendLogTask?.Invoke(evdaRiaRoutineControl.Routine.RoutineLog.GetLogResume());
+                SendLogTask?.Invoke(routineControl.Routine.RoutineLog.GetLogResume());
             }
             catch (Exception ex)
             {
@@ -97,7 +97,6 @@ namespace SylaRix.TaskExecutorControllers
         {
             List<SqlParameter> parms = new List<SqlParameter>();
             string commandText = string.Empty;
-            bool next = true;
             // Only the exact, case-sensitive actions "ADD" and "UPDATE" select a statement.
             if (action == "ADD")
             {
@@ -118,7 +117,6 @@ namespace SylaRix.TaskExecutorControllers
                 parms.Add(par2);
                 parms.Add(par3);
                 parms.Add(par4);
-                next = true;
             }
             else if (action == "UPDATE")
             {
@@ -135,17 +133,16 @@ namespace SylaRix.TaskExecutorControllers
                 parms.Add(par1);
                 parms.Add(par2);
                 parms.Add(par3);
-                next = true;
             }
 
-            EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
+            EVDARIAEnvironmentsContainer environments = EVDARIAServerDataConfig.GetEnvironmentsContainer();
             // The log is written only when an environment named "mrl" is configured. Otherwise
             // nothing is saved and no error is raised.
-            if (t.Environments.Count > 0 && next)
+            if (environments.Environments.Count > 0)
             {
 
                 EVDARIAEnvironment mrlEnvironment = null;
-                foreach (EVDARIAEnvironment en in t.Environments)
+                foreach (EVDARIAEnvironment en in environments.Environments)
                 {
                     // The name match ignores case, so "MRL" also matches. The first match wins.
                     if (en.Name.ToLower() == "mrl")
@@ -156,7 +153,7 @@ namespace SylaRix.TaskExecutorControllers
                 }
                 if (mrlEnvironment != null)
                 {
-                    EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
+                    EVDARIAContext mrlContext = new EVDARIAContext(mrlEnvironment);
 
                     object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                     // If the registry value is missing, the write is skipped without any error.
@@ -164,13 +161,13 @@ namespace SylaRix.TaskExecutorControllers
                     {
                         // The connection string is read from the "mrl" environment's
                         // configuration, using the registry value as its key.
-                        DBConnectionConfig evdaRiaDataBaseConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, evdaRiaContext);
+                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, mrlContext);
 
-                        SqlConnection con = new SqlConnection(evdaRiaDataBaseConnectionConfig.ConfigData.ConnectionString);
+                        SqlConnection con = new SqlConnection(dbConnectionConfig.ConfigData.ConnectionString);
                         SqlCommand comm = new SqlCommand(commandText, con);
                         foreach (SqlParameter par in parms)
                         {
-                            var par1 = comm.Parameters.Add(par);
+                            comm.Parameters.Add(par);
                         }
 
                         con.Open();
@@ -191,12 +188,12 @@ namespace SylaRix.TaskExecutorControllers
         private void ManageEventSaveExecuteLogDetail(EVDARIARoutineExecutionLog log, EVDARIARoutineExecutionLogDetail logDetail)
         {
 
-            EVDARIAEnvironmentsContainer t = EVDARIAServerDataConfig.GetEnvironmentsContainer();
+            EVDARIAEnvironmentsContainer environments = EVDARIAServerDataConfig.GetEnvironmentsContainer();
             // Details, like the log, require an environment named "mrl".
-            if (t.Environments.Count > 0)
+            if (environments.Environments.Count > 0)
             {
                 EVDARIAEnvironment mrlEnvironment = null;
-                foreach (EVDARIAEnvironment en in t.Environments)
+                foreach (EVDARIAEnvironment en in environments.Environments)
                 {
                     if (en.Name.ToLower() == "mrl")
                     {
@@ -206,14 +203,14 @@ namespace SylaRix.TaskExecutorControllers
                 }
                 if (mrlEnvironment != null)
                 {
-                    EVDARIAContext evdaRiaContext = new EVDARIAContext(mrlEnvironment);
+                    EVDARIAContext mrlContext = new EVDARIAContext(mrlEnvironment);
 
                     object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                     if (dbConfigKey != null)
                     {
-                        DBConnectionConfig evdaRiaDataBaseConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, evdaRiaContext);
+                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, mrlContext);
 
-                        SqlConnection con = new SqlConnection(evdaRiaDataBaseConnectionConfig.ConfigData.ConnectionString);
+                        SqlConnection con = new SqlConnection(dbConnectionConfig.ConfigData.ConnectionString);
                         SqlCommand comm = new SqlCommand(SqlStatements.InsertRoutineLogDetail, con);
                         SqlParameter par1 = new SqlParameter("@LogId", SqlDbType.VarChar);
                         par1.Value = log.LogId;
@@ -237,17 +234,17 @@ namespace SylaRix.TaskExecutorControllers
                         par6.Value = logDetail.LogEntryDate;
                         // Parameters are attached by name, so the order they are added in does not
                         // matter to the statement.
-                        var par17 = comm.Parameters.Add(par1);
-                        var par8 = comm.Parameters.Add(par2);
-                        var par9 = comm.Parameters.Add(par3);
-                        var par10 = comm.Parameters.Add(par4);
-                        var par11 = comm.Parameters.Add(par5);
-                        var par12 = comm.Parameters.Add(par6);
+                        comm.Parameters.Add(par1);
+                        comm.Parameters.Add(par2);
+                        comm.Parameters.Add(par3);
+                        comm.Parameters.Add(par4);
+                        comm.Parameters.Add(par5);
+                        comm.Parameters.Add(par6);
 
                         con.Open();
                         try
                         {
-                            int result = comm.ExecuteNonQuery();
+                            comm.ExecuteNonQuery();
                         }
                         finally
                         {
