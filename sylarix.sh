@@ -4,10 +4,10 @@
 # EVDARIALocalConfig.cfg beside the exe; the event log is a local folder beside it.
 set -euo pipefail
 cd "$(dirname "$0")"
-BIN="$PWD/007_SylaRix/bin/Release/net48"
+BIN="$PWD/SylaRix/bin/Release/net48"
 case "${1:-start}" in
   start)
-    dotnet build 007_SylaRix/SylaRix.csproj -c Release -nologo -v q
+    dotnet build SylaRix/SylaRix.csproj -c Release -nologo -v q
     mkdir -p "$BIN"/store/{Soluciones,Conexiones,Tareas,Usuarios,Datos,Scripts} "$BIN/eventlog"
     export MONO_EVENTLOG_TYPE="local:$BIN/eventlog"
     for service in EVDARIACore EVDARIATaskExecutor; do
