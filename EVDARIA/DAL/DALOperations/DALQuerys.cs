@@ -51,8 +51,8 @@ namespace EVDARIA.DAL.DALOperations
                     // The server side must therefore expose a matching method with the same
                     // parameter list.
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { nSqlConfig });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    response = BrileVikIntercommunication.GetObject<StringBuilder>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    response = BrileVikIntercommunication.GetObject<StringBuilder>(request);
                     break;
             }
             return response;
@@ -70,14 +70,14 @@ namespace EVDARIA.DAL.DALOperations
                 case EVDARIAConnectionEnum.Local:
                     try
                     {
-                        var stc = new SapRfcTestControl(nSapConfig);
-                        stc.InvokeTest();
+                        var testControl = new SapRfcTestControl(nSapConfig);
+                        testControl.InvokeTest();
                         // These two parameters are read after InvokeTest and are expected to be
                         // filled in by it. If a name is absent, the resulting exception is
                         // reported as a failed connection, even though the test itself ran.
-                        String info1 = stc.Rfc.RfcConfig.GetEVDARIAParameterByName("SapConnectionInformation").ParameterValue.ToString();
-                        String info2 = stc.Rfc.RfcConfig.GetEVDARIAParameterByName("PassedParameterInformation").ParameterValue.ToString();
-                        response = new StringBuilder(String.Format("Conexion exitosa ( {0}, {1} )", info1, info2));
+                        String connectionInformation = testControl.Rfc.RfcConfig.GetEVDARIAParameterByName("SapConnectionInformation").ParameterValue.ToString();
+                        String passedParameterInformation = testControl.Rfc.RfcConfig.GetEVDARIAParameterByName("PassedParameterInformation").ParameterValue.ToString();
+                        response = new StringBuilder(String.Format("Conexion exitosa ( {0}, {1} )", connectionInformation, passedParameterInformation));
                     }
                     catch (Exception ex)
                     {
@@ -86,8 +86,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { nSapConfig });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    response = BrileVikIntercommunication.GetObject<StringBuilder>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    response = BrileVikIntercommunication.GetObject<StringBuilder>(request);
                     break;
             }
             return response;
@@ -153,8 +153,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<KeyValueContainerCollection>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<KeyValueContainerCollection>(request);
                     break;
             }
 
@@ -189,8 +189,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    directorioConexiones = BrileVikIntercommunication.GetObject<KeyValueContainer>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    directorioConexiones = BrileVikIntercommunication.GetObject<KeyValueContainer>(request);
                     break;
             }
 
@@ -217,8 +217,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    tasks = BrileVikIntercommunication.GetObject<KeyValueContainer>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    tasks = BrileVikIntercommunication.GetObject<KeyValueContainer>(request);
                     break;
             }
 
@@ -244,8 +244,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    scripts = BrileVikIntercommunication.GetObject<KeyValueContainer>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    scripts = BrileVikIntercommunication.GetObject<KeyValueContainer>(request);
                     break;
             }
             return scripts;
@@ -268,8 +268,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { key });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<SapConnectionConfig>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<SapConnectionConfig>(request);
                     break;
             }
             return res;
@@ -292,8 +292,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { key });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<DBConnectionConfig>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<DBConnectionConfig>(request);
                     break;
             }
             return res;
@@ -323,8 +323,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<SapRfc>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<SapRfc>>(request);
                     break;
             }
             return res;
@@ -348,8 +348,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution, rfc });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<SapRfc>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<SapRfc>(request);
                     break;
             }
             return res;
@@ -379,8 +379,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<DBProcedure>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<DBProcedure>>(request);
                     break;
             }
             return res;
@@ -404,8 +404,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution, procedure });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<DBProcedure>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<DBProcedure>(request);
                     break;
             }
             return res;
@@ -435,8 +435,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<EVDARIARoutine>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<EVDARIARoutine>>(request);
                     break;
             }
             return res;
@@ -460,8 +460,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { solution, routine });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<EVDARIARoutine>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<EVDARIARoutine>(request);
                     break;
             }
             return res;
@@ -490,8 +490,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<BrileVikTask>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<BrileVikTask>>(request);
                     break;
             }
             return res;
@@ -520,8 +520,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<BrileVikTask>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<BrileVikTask>>(request);
                     break;
             }
             // The Enabled filter runs after both branches, so remote results are filtered here
@@ -550,8 +550,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { task });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<BrileVikTask>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<BrileVikTask>(request);
                     break;
             }
             return res;
@@ -576,8 +576,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<EVDARIAScript>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<EVDARIAScript>>(request);
                     break;
             }
             return res;
@@ -597,8 +597,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { script });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<EVDARIAScript>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<EVDARIAScript>(request);
                     break;
             }
             return res;
@@ -624,8 +624,8 @@ namespace EVDARIA.DAL.DALOperations
                     break;
                 default:
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), null);
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<GeneralDataValueContainer>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<GeneralDataValueContainer>(request);
                     break;
             }
             return res;
@@ -646,8 +646,8 @@ namespace EVDARIA.DAL.DALOperations
                 default:
                     //Se llama al método
                     var requestURI = CRUD.GenerateRequestURIString(MethodBase.GetCurrentMethod(), new Object[] { fechaBusqueda.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) });
-                    var requestResponse = NTLMRequestFactory.GetRequest(requestURI);
-                    res = BrileVikIntercommunication.GetObject<List<EventLogEntry>>(requestResponse);
+                    var request = NTLMRequestFactory.GetRequest(requestURI);
+                    res = BrileVikIntercommunication.GetObject<List<EventLogEntry>>(request);
                     break;
             }
             return res;
