@@ -245,10 +245,10 @@ namespace RoutineExecution
 
                     //Obtener el procedure a ejecutar
                     var CommandDBProcedure = CurrentRoutineCommand.CommandDBProcedure;
-                    var ConfigDBProcedure = (from cons in CurrentDbConnectionConfigs where cons.Key == CommandDBProcedure.ConDB select cons.Value).FirstOrDefault();
+                    var DbConfig = (from cons in CurrentDbConnectionConfigs where cons.Key == CommandDBProcedure.ConDB select cons.Value).FirstOrDefault();
 
                     //Crear DBProcedure Control
-                    DBProcedureControl DbProcCont = new DBProcedureControl(Routine.Solution, CommandDBProcedure.ProcKey, ConfigDBProcedure.Key);
+                    DBProcedureControl DbProcCont = new DBProcedureControl(Routine.Solution, CommandDBProcedure.ProcKey, DbConfig.Key);
 
                     //Cargar Asignaciones de entrada
                     foreach (var assign in CommandDBProcedure.InAssigns)
