@@ -14,12 +14,12 @@ namespace GalreRel {
         /// GetResponse throws WebException on an error status, so no body is parsed then; the
         /// request can be sent only once.
         /// </summary>
-        public static T GetObject<T>(this HttpWebRequest WebRequest) {
+        public static T GetObject<T>(this HttpWebRequest request) {
             Encoding encoding = Encoding.UTF8;
             string JSONdata = String.Empty;
 
-            WebRequest.Accept = "application/json";
-            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+            request.Accept = "application/json";
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) {
                 // Always decodes as UTF-8 whatever charset the response declares.
                 using (StreamReader sr = new StreamReader(response.GetResponseStream(), encoding)) {
                     JSONdata = sr.ReadToEnd();
@@ -29,12 +29,12 @@ namespace GalreRel {
             return JsonConvert.DeserializeObject<T>(JSONdata);
         }
 
-        public static JObject GetJObject(HttpWebRequest WebRequest) {
+        public static JObject GetJObject(HttpWebRequest request) {
             Encoding encoding = Encoding.UTF8;
             string JSONdata = String.Empty;
 
-            WebRequest.Accept = "application/json";
-            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+            request.Accept = "application/json";
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) {
                 using (StreamReader sr = new StreamReader(response.GetResponseStream(), encoding)) {
                     JSONdata = sr.ReadToEnd();
                 }
@@ -50,8 +50,8 @@ namespace GalreRel {
         /// No Accept header is set: the posted requests it sends have their body written already,
         /// after which headers can no longer change.
         /// </summary>
-        public static void ExecuteRequest(HttpWebRequest WebRequest) {
-            using (HttpWebResponse response = (HttpWebResponse)WebRequest.GetResponse()) {
+        public static void ExecuteRequest(HttpWebRequest request) {
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) {
             }
         }
     }
