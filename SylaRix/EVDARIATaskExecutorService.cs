@@ -60,7 +60,7 @@ namespace SylaRix
             // Ticks every 5 s, so each minute is seen about 12 times; the minute check keeps only
             // the first.
             tmrTimers.Interval = 5 * 1000;
-            tmrTimers.Elapsed += tmrTimersTimer_Elapsed;
+            tmrTimers.Elapsed += tmrTimers_Elapsed;
             tmrTimers.Start();
         }//OnStart
 
@@ -69,7 +69,7 @@ namespace SylaRix
             tmrTimers.Dispose();
         }//OnStop
 
-        public void tmrTimersTimer_Elapsed(Object sender, ElapsedEventArgs e)
+        public void tmrTimers_Elapsed(Object sender, ElapsedEventArgs e)
         {
             lock (_tickLock)
             {
@@ -106,7 +106,7 @@ namespace SylaRix
                     LogOperationsBFC.WindowsLog(strError, System.Diagnostics.EventLogEntryType.Error, @"SylaRix");
                 }
             }
-        }//tmrtimersTimer_Elapsed
+        }//tmrTimers_Elapsed
 
         /// <summary>
         /// True on minutes 0, 15, 30, 45, 50 and 55; e.g. 10:50 reloads, 10:51 does not.

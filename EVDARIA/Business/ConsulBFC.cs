@@ -56,7 +56,6 @@ namespace EVDARIA.Business
                 case SPs.Editor.GetAllTasks: return DALQuerys.ObtenerTareas();
                 case SPs.Editor.GetAllScripts: return DALQuerys.ObtenerScripts();
                 case SPs.Editor.GetSapConnectionConfigByKey: return DALQuerys.ObtenerSapConnectionConfigPorKey((string)a[0]);
-                case "DataBaseConnectionConfig":
                 case SPs.Editor.GetDBConnectionConfigByKey: return DALQuerys.ObtenerDBConnectionConfigPorKey((string)a[0]);
                 case SPs.Editor.GetSapRfcByRfc: return DALQuerys.ObtenerSapRfcPorRfc((string)a[0], (string)a[1]);
                 case SPs.Editor.GetDBProcedureByName: return DALQuerys.ObtenerDbProcedurePorProcedure((string)a[0], (string)a[1]);

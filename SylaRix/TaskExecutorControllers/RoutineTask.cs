@@ -161,7 +161,7 @@ namespace SylaRix.TaskExecutorControllers
                     {
                         // The connection string is read from the "mrl" environment's
                         // configuration, using the registry value as its key.
-                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, mrlContext);
+                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>(SPs.Editor.GetDBConnectionConfigByKey, new object[] { dbConfigKey.ToString() }, mrlContext);
 
                         SqlConnection con = new SqlConnection(dbConnectionConfig.ConfigData.ConnectionString);
                         SqlCommand comm = new SqlCommand(commandText, con);
@@ -208,7 +208,7 @@ namespace SylaRix.TaskExecutorControllers
                     object dbConfigKey = EVDARIAServerDataConfig.GetRegistryKeyValue(EVDARIAServerDataConfig.EVDARIARegKeyEnum.ServiceDBCon);
                     if (dbConfigKey != null)
                     {
-                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { dbConfigKey.ToString() }, mrlContext);
+                        DBConnectionConfig dbConnectionConfig = ConsulBFC.ReadSingle<DBConnectionConfig>(SPs.Editor.GetDBConnectionConfigByKey, new object[] { dbConfigKey.ToString() }, mrlContext);
 
                         SqlConnection con = new SqlConnection(dbConnectionConfig.ConfigData.ConnectionString);
                         SqlCommand comm = new SqlCommand(SqlStatements.InsertRoutineLogDetail, con);

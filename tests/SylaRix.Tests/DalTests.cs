@@ -70,7 +70,7 @@ namespace SylaRix.Tests
             Assert.Contains(connections, i => i.Key == typeof(SapConnectionConfig).ToString() && i.Value == "sapdev");
             Assert.Contains(connections, i => i.Key == typeof(DBConnectionConfig).ToString() && i.Value == "maria");
             Assert.Equal("SAP dev", ConsulBFC.ReadSingle<SapConnectionConfig>(SPs.Editor.GetSapConnectionConfigByKey, new object[] { "sapdev" }, ctx).Name);
-            Assert.Equal(DSProviderEnum.MYSQL, ConsulBFC.ReadSingle<DBConnectionConfig>("DataBaseConnectionConfig", new object[] { "maria" }, ctx).ConfigData.Provider);
+            Assert.Equal(DSProviderEnum.MYSQL, ConsulBFC.ReadSingle<DBConnectionConfig>(SPs.Editor.GetDBConnectionConfigByKey, new object[] { "maria" }, ctx).ConfigData.Provider);
             Assert.Contains("nightly", ConsulBFC.ReadSingle<KeyValueContainer>(SPs.Editor.GetAllTasks, null, ctx).KeyValueItems.Select(i => i.Value));
             Assert.True(ConsulBFC.ReadSingle<BrileVikTask>(SPs.Editor.GetTaskByTask, new object[] { "nightly" }, ctx).Enabled);
             Assert.Contains("nightly", ConsulBFC.ReadCollection<BrileVikTask>(SPs.Editor.GetAllTasks, null, ctx).Select(t => t.TaskName));

@@ -102,7 +102,7 @@ namespace SylaRix.Tests
             AdmonOperationsBFC.GuardarObjeto(new BrileVikTask { TaskName = "disabledTask", Enabled = false }, TestStore.Local);
             File.WriteAllText(Path.Combine(TestStore.Root, "Datos", "smtp.bgdv"), new GeneralDataValue { DataMember = "SmtpHost", DataValue = "127.0.0.1" }.ToXElement<GeneralDataValue>().ToString());
             typeof(EVDARIATaskExecutorService).GetField("_lastTime", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
-            var ticks = Enumerable.Range(0, 2).Select(_ => new Thread(() => new EVDARIATaskExecutorService().tmrTimersTimer_Elapsed(null, null))).ToList();
+            var ticks = Enumerable.Range(0, 2).Select(_ => new Thread(() => new EVDARIATaskExecutorService().tmrTimers_Elapsed(null, null))).ToList();
             ticks.ForEach(t => t.Start());
             ticks.ForEach(t => t.Join());
             Assert.False(EVDARIATaskExecutorService.FirstTimeLoad);
