@@ -285,7 +285,7 @@ namespace App.Support
                             IRfcStructure structure = structureMetadata.CreateStructure();
                             foreach (DataColumn column in dataTable.Columns)
                             {
-                                            object value = dataRow[column.ColumnName];
+                                object value = dataRow[column.ColumnName];
                                 // DataTable column names must match the structure's field names.
                                 structure.SetValue(column.ColumnName, value);
                             }
